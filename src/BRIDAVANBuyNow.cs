@@ -9,9 +9,11 @@ using GARMEVEX.Properties;
 
 namespace GARMEVEX
 {
+    public delegate void GetMonitorEventHandler(BRIDAVANBuyNow buynowform);
+
     public class BRIDAVANBuyNow : System.Windows.Forms.Form
     {
-        private const string LICENSE_PARAMETERS = "<LicenseParameters><RSAKeyValue><Modulus>YOUR_RSA_MODULUS</Modulus><Exponent>AQAB</Exponent></RSAKeyValue><DesignSignature>YOUR_DESIGN_SIGNATURE</DesignSignature><RuntimeSignature>YOUR_RUNTIME_SIGNATURE</RuntimeSignature></LicenseParameters>";
+        internal const string LICENSE_PARAMETERS = "<LicenseParameters><RSAKeyValue><Modulus>YOUR_RSA_MODULUS</Modulus><Exponent>AQAB</Exponent></RSAKeyValue><DesignSignature>YOUR_DESIGN_SIGNATURE</DesignSignature><RuntimeSignature>YOUR_RUNTIME_SIGNATURE</RuntimeSignature></LicenseParameters>";
         // The path to the license file. The license key will be read from this file
 
         #region Event Handlers
@@ -23,7 +25,7 @@ namespace GARMEVEX
         /// This is the license file path under the user's roaming AppData. It is shared by the
         /// provider and the license install form.
         /// </summary>
-        private String LICENSE_FILE = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Example Vendor\\GARMEVEX\\BRIDAVAN.lic";
+        private String LICENSE_FILE = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\DorviVio\\GARMEVEX\\BRIDAVAN.lic";
         private int _useDay;
         private int _useTimes;
         public Infralution.Licensing.EvaluationMonitor monitor;

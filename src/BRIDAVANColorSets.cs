@@ -8,6 +8,32 @@ using System.Media;
 
 namespace GARMEVEX
 {
+    public delegate void SetDrawWaveFormTypeEventHandler(Un4seen.Bass.Misc.WaveForm.WAVEFORMDRAWTYPE type);
+    public delegate void SetUseEnvelopesEventHandler(bool UseEnvelopes);
+    public delegate void SetUseVisualisationsEventHandler(bool UseVisualisations);
+    public delegate void SetUseNotesOnHoverEventHandler(bool UseNotesOnHover);
+    public delegate void SetUseFullSpectrumEventHandler(bool UseFullSpectrum);
+    public delegate void SetUseFullBeatsEventsHandler(Un4seen.Bass.Misc.WaveForm.BEATDRAWTYPE BeatType);
+    public delegate void SetUseZoomBeatsEventsHandler(Un4seen.Bass.Misc.WaveForm.BEATDRAWTYPE BeatType);
+    public delegate void SetUseBeatLengthEventHandler(float BeatLength);
+    public delegate void SetWaveLeftColorEventHandler(Color color);
+    public delegate void SetWaveRightColorEventHandler(Color color);
+    public delegate void SetWaveLeftEnvelopeColorEventHandler(Color color);
+    public delegate void SetWaveRightEnvelopeColorEventHandler(Color color);
+    public delegate void SetWaveBackgroundColorEventHandler(Color color);
+    public delegate void SetWaveMarkerColorEventHandler(Color color);
+    public delegate void SetWaveDragColorEventHandler(Color color);
+    public delegate void SetWaveBeatsColorEventHandler(Color color);
+    public delegate void SetWaveVolumeColorEventHandler(Color color);
+    public delegate void SetVisualisationsBaseColorEventHandler(Color color);
+    public delegate void SetVisualisationsPeakColorEventHandler(Color color);
+    public delegate void SetVisualisationsCapColorEventHandler(Color color);
+    public delegate void SetVisualisationsBackgroundColorEventHandler(Color color);
+    public delegate void SetCursorColorEventHandler(Color color);
+    public delegate void SetLatencyEventHandler(bool useLatency);
+    public delegate void SetRefreshRateEventHandler(int refresh);
+    public delegate void SetWaveformResolutionEventHandler(float resolution);
+
     public partial class BRIDAVANColorSets : System.Windows.Forms.Form
     {
 

@@ -7,6 +7,10 @@ using System.Runtime.InteropServices;
 using Blue.Windows;
 namespace GARMEVEX
 {
+    public delegate void ForceTimerTickEventHandler(bool tick);
+    public delegate void SetLoopToSavedLoopEventHandler(long start, long end);
+    public delegate void ForceWaveRefreshEventHandler(bool freshen);
+
     /// <summary>
     /// auditioneer v4.0
     /// Give it another go!

@@ -13,6 +13,8 @@ using Un4seen.Bass.Misc;
 
 namespace GARMEVEX
 {
+    public delegate void StopMusicBeforeEncodingEventHandler(bool stopMusic);
+
     public class BRIDAVANEncoder : Form
     {
         private StickyWindow stickyWindow;

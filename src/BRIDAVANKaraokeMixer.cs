@@ -6,6 +6,19 @@ using Blue.Windows;
 
 namespace GARMEVEX
 {
+    public delegate void GetGDTEQSettings();
+    public delegate void UpdateEqForMixerEventHanlder(GDTEQSettings eq);
+    public delegate void SetSimpleKaraokeOnEventHandler(bool on);
+    public delegate void SetChannelMixerOnEventHandler(bool on);
+    public delegate void SetChannelLeftIntoLeftEventHandler(float amount);
+    public delegate void SetChannelLeftIntoRightEventHandler(float amount);
+    public delegate void SetChannelRightIntoRightEventHandler(float amount);
+    public delegate void SetChannelRightIntoLeftEventHandler(float amount);
+    public delegate void SetInvertLeftEventHandler(bool invert);
+    public delegate void SetInvertRightEventHandler(bool invert);
+    public delegate void SetKaraokeMixerEqSettingsEventHandler(GDTEQSettings eq);
+    public delegate void SetKaraokeMixerOnEventHandler(bool on);
+
     public partial class BRIDAVANKaraokeMixer : Form
     {
         private StickyWindow stickyWindow;

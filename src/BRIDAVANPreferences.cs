@@ -300,6 +300,16 @@ namespace GARMEVEX
         }
 
         /// <summary>
+        /// Sets whether the tips window is shown on start up
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void chkShowTips_CheckedChanged(object sender, EventArgs e)
+        {
+            PrefsShowStartupTips(chkShowTips.Checked);
+        }
+
+        /// <summary>
         /// Sets whether file saves allow changing the behavior of "Render New Wave on Open"
         /// </summary>
         /// <param name="sender"></param>
@@ -385,7 +395,7 @@ namespace GARMEVEX
         /// Verifies if the Waveforms folder is in %AppData%\DorviVio\GARMEVEX\Waveforms. If the path doesn't exist, 
         /// it will automatically generate it
         /// </summary>
-        private void VerifyFolders()
+        internal static void VerifyFolders()
         {
             // Works from the outermost folder to the innermost. Each step creates its folder only
             // when it is missing, so calling this again when the folders already exist changes
@@ -398,7 +408,7 @@ namespace GARMEVEX
         /// <summary>
         /// Verifies if the folder %AppData%\DorviVio exists. If the path doesn't exist, it will automatically generate it
         /// </summary>
-        private void VerifyDorviVioFolder()
+        private static void VerifyDorviVioFolder()
         {
             // This path string must stay in step with the start of _pathToWaveForms.
             if (!Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\DorviVio"))
@@ -411,7 +421,7 @@ namespace GARMEVEX
         /// <summary>
         /// Verifies if the folder %AppData%\DorviVio\GARMEVEX exists. If the path doesn't exist, it will automatically generate it
         /// </summary>
-        private void VerifyBridavanFolder()
+        private static void VerifyBridavanFolder()
         {
             // This path string must stay in step with the start of _pathToWaveForms.
             if (!Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\DorviVio\GARMEVEX"))
@@ -423,7 +433,7 @@ namespace GARMEVEX
         /// <summary>
         /// Verifies if the Waveforms folder is in %AppData%\DorviVio\GARMEVEX\Waveforms. If the path doesn't exist, it will automatically generate it
         /// </summary>
-        private void VerifyWaveformsFolder()
+        private static void VerifyWaveformsFolder()
         {
             // This is the same full path as _pathToWaveForms and must stay equal to it.
             if (!Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\DorviVio\GARMEVEX\Waveforms"))
@@ -568,6 +578,7 @@ namespace GARMEVEX
             this.chkShowTips.Size = new System.Drawing.Size(174, 24);
             this.chkShowTips.TabIndex = 11;
             this.chkShowTips.Text = "Show Tips at Startup";
+            this.chkShowTips.CheckedChanged += new System.EventHandler(this.chkShowTips_CheckedChanged);
             // 
             // lblDefaultAudioOpen
             // 

@@ -5,6 +5,8 @@ using System.Xml;
 
 namespace GARMEVEX
 {
+	public delegate void SetShowBridavanTipsFromTipsEventHandler(bool show);
+
 	/// <summary>
 	/// Modal tips window backed by one XML file. The root element carries TipNo (tip to show
 	/// first), TotalTips and Show; each BRIDAVANTip child carries its own TipNo and the tip text.

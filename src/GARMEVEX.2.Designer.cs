@@ -141,8 +141,8 @@ namespace GARMEVEX
                 this.AddOwnedForm(encoderWindow);
                 encoderWindow.Owner = this;
                 try {
-                    encoderWindow.start = WFZoom.GetMarker(GARMEVEX.Properties.Resources.StartLoop);
-                    encoderWindow.end = WFZoom.GetMarker(GARMEVEX.Properties.Resources.EndLoop);
+                    encoderWindow.start = WFZoom.GetMarker(global::GARMEVEX.Properties.Resources.StartLoop);
+                    encoderWindow.end = WFZoom.GetMarker(global::GARMEVEX.Properties.Resources.EndLoop);
                 }
                 catch {
                     encoderWindow.start = 0;
@@ -491,14 +491,14 @@ namespace GARMEVEX
                 _eqr.lBand = i;
                 Un4seen.Bass.Bass.BASS_FXGetParameters(_eqLeft, _eql);
                 Un4seen.Bass.Bass.BASS_FXGetParameters(_eqRight, _eqr);
-                if (Math.Abs(_eql.fGain - GDTEQwindow._eqL[i]) > 0.1) //only update if there is a diff
+                if (Math.Abs(_eql.fGain - GDTEQ2window._eqL[i]) > 0.1) //only update if there is a diff
                 {
-                    this.UpdateEqBand(i, (float)(GDTEQwindow._eqL[i]), "left");
+                    this.UpdateEqBand(i, (float)(GDTEQ2window._eqL[i]), "left");
                     Console.WriteLine("updated left");
                 }
-                if (Math.Abs(_eqr.fGain - GDTEQwindow._eqR[i]) > 0.1) //only update if there is a diff
+                if (Math.Abs(_eqr.fGain - GDTEQ2window._eqR[i]) > 0.1) //only update if there is a diff
                 {
-                    this.UpdateEqBand(i, (float)(GDTEQwindow._eqR[i]), "right");
+                    this.UpdateEqBand(i, (float)(GDTEQ2window._eqR[i]), "right");
                     Console.WriteLine("updated right");
                 }
             }
@@ -758,8 +758,8 @@ namespace GARMEVEX
                 long endPos = 0;
                 WFFull.GetCuePoints(ref startPos, ref endPos, -25, -42, -1, -1);
                 WFFull.DrawMarker = Un4seen.Bass.Misc.WaveForm.MARKERDRAWTYPE.Line | Un4seen.Bass.Misc.WaveForm.MARKERDRAWTYPE.Name;
-                WFFull.AddMarker(GARMEVEX.Properties.Resources.StartLoop, startPos);
-                WFFull.AddMarker(GARMEVEX.Properties.Resources.EndLoop, endPos);
+                WFFull.AddMarker(global::GARMEVEX.Properties.Resources.StartLoop, startPos);
+                WFFull.AddMarker(global::GARMEVEX.Properties.Resources.EndLoop, endPos);
             
                 // save to file
                 VerifyFolders();

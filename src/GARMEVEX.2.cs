@@ -9,7 +9,6 @@ using Dundas.Gauges.WinControl;
 
 using Un4seen.Bass;
 using Un4seen.Bass.AddOn.Fx;
-using Un4seen.Bass.AddOn.Vst;
 using Un4seen.Bass.AddOn.Flac;
 using Un4seen.Bass.AddOn.Wma;
 using Un4seen.Bass.AddOn.Cd;

@@ -556,7 +556,7 @@ namespace GARMEVEX
         {
             // check the application has a valid license
             EncryptedLicenseProvider provider = new EncryptedLicenseProvider();
-            EncryptedLicense license = provider.GetLicense(LICENSE_PARAMETERS, LICENSE_FILE);
+            EncryptedLicense license = provider.GetLicense(BRIDAVANBuyNow.LICENSE_PARAMETERS, LICENSE_FILE);
             if (license == null)
             {
                 if (monitor.DaysInUse > 15 || monitor.Invalid)

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Un4seen.Bass;
-using Un4seen.BassFX;
 using Un4seen.Bass.Misc;
 using Dundas.Gauges.WinControl;
 using GARMEVEX.Properties;

@@ -6,7 +6,6 @@ using Un4seen.Bass;
 using Un4seen.Bass.Misc;
 using Un4seen.Bass.AddOn.Enc;
 using System.Threading;
-using Un4seen.Bass.AddOn.Mix;
 using System.Windows.Forms.DataVisualization.Charting;
 using DataPoint = System.Windows.Forms.DataVisualization.Charting.DataPoint;
 

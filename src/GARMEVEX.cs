@@ -4,7 +4,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Xml;
-using Bass.Net;
 using Dundas.Gauges.WinControl;
 
 namespace GARMEVEX
@@ -166,9 +165,9 @@ namespace GARMEVEX
             nodeCSS = XmlDoc.CreateElement("RenderNewWave");
             // RenderNewWave is written as True only when both the window's checkbox and
             // _prefsSaveRenderNewWave are set. Otherwise it is written as False.
-            if (BRIDAVANColorSetsWindow.chkSaveWaveformsOnClose.Checked && _prefsSaveRenderNewWave)
+            if (BRIDAVANColorSetsWindow.chkRenderNewWaveOnOpen.Checked && _prefsSaveRenderNewWave)
             {
-                nodeCSS.AppendChild(XmlDoc.CreateTextNode(Convert.ToString(BRIDAVANColorSetsWindow.chkSaveWaveformsOnClose.Checked)));
+                nodeCSS.AppendChild(XmlDoc.CreateTextNode(Convert.ToString(BRIDAVANColorSetsWindow.chkRenderNewWaveOnOpen.Checked)));
             }
             else
             {

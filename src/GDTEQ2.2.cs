@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using Dundas.Gauges.WinControl;
 using Un4seen.Bass;
-using Un4seen.BassAsio;
-using Un4seen.BassWasapi;
 
 namespace GARMEVEX
 {

@@ -51,6 +51,27 @@ namespace GARMEVEX
             stickyWindow = new Blue.Windows.StickyWindow(this);
 		}
 
+		private void GDTEQ2_MouseEnter(object sender, EventArgs e)
+		{
+			AutoFocus();
+		}
+
+		private void AutoFocus()
+		{
+			if (_prefsAutoFocusOnHover)
+				this.BringToFront();
+		}
+
+		private void GDTEQ2_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			// A user close only hides the window; closes for other reasons go ahead.
+			if (e.CloseReason == CloseReason.UserClosing)
+			{
+				e.Cancel = true;
+				this.Visible = !this.Visible;
+			}
+		}
+
 		private void GDTEQ2_Load(object sender, System.EventArgs e)
 		{
 			// initializes all equalizer values to zero.
@@ -301,12 +322,14 @@ namespace GARMEVEX
 		{
 			// updates the right channel EQ with the left channel EQ
 			LeftIntoRight();
+			EQEventToInformParent(null, null);
 		}
 
 		private void btnRightIntoLeft_Click(object sender, System.EventArgs e)
 		{
 			// updates the left channel EQ with the right channel EQ
 			RightIntoLeft();
+			EQEventToInformParent(null, null);
 		}
 
 		private void btnAddEQ_Click(object sender, System.EventArgs e)

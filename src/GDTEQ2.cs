@@ -10,6 +10,8 @@ using Dundas.Gauges.WinControl;
 
 namespace GARMEVEX
 {
+    public delegate void EQValueUpdatedEventHandler(object sender, GDTeqUpdatEventArgs e);
+
     public partial class GDTEQ2 : System.Windows.Forms.Form
     {
         #region Variables
@@ -187,7 +189,7 @@ namespace GARMEVEX
         /// Handler for the notice raised when a band value changes. It stays null until something
         /// is attached, so raising it needs a null check.
         /// </summary>
-        private EQValueUpdatedEventHandler _eqValueUpdatedHandler;
+        private EQValueUpdatedEventHandler co;
         #endregion
         private System.ComponentModel.IContainer components;
         #endregion

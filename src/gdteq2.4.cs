@@ -1,17 +1,11 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using UTrackLib;
 using Microsoft.Win32;
 using System.Resources;
-using Tordalia.Utilities;
-using Tordalia.JPlayList;
-using Rcm.Controls;
 using Un4seen.Bass;
 using Un4seen.Bass.AddOn.Enc;
 using Un4seen.Bass.AddOn.Fx;
-using Un4seen.Bass.AddOn.Mix;
-using Un4seen.Bass.AddOn.Sfx;
 using Un4seen.Bass.AddOn.Tags;
 
 namespace GARMEVEX

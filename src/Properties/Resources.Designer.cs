@@ -699,6 +699,16 @@ namespace GARMEVEX.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static System.Drawing.Bitmap OBLAREN32x32 {
+            get {
+                object obj = ResourceManager.GetObject("OBLAREN32x32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static System.Drawing.Bitmap OpenBRIDAVANRenegadeIcon32x32 {
             get {
                 object obj = ResourceManager.GetObject("OpenBRIDAVANRenegadeIcon32x32", resourceCulture);

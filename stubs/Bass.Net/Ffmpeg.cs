@@ -2,6 +2,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Text;
 
 namespace Un4seen.Bass
 {
@@ -40,6 +41,7 @@ namespace Un4seen.Bass
 				RedirectStandardOutput = true,
 				RedirectStandardError = true,
 				RedirectStandardInput = true,
+				StandardOutputEncoding = Encoding.UTF8,
 				CreateNoWindow = true
 			};
 			return Process.Start(info);
