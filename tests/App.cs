@@ -1,0 +1,129 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using MainForm = GARMEVEX.GARMEVEX;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Starts the program as Program.Main does, behind its trial check (the Buy Now dialog is answered
+/// with Continue Trial), with the per-user folders in a fresh temporary folder.
+/// </summary>
+static class App
+{
+	public static string Home;
+
+	public static MainForm Start(params string[] args)
+	{
+		return Start(true, args);
+	}
+
+	public static MainForm Start(bool newHome, params string[] args)
+	{
+		if (newHome || Home == null)
+		{
+			Home = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Home);
+		}
+		// Under X11 a window that comes to the front on hover gets the pointer's enter event again:
+		// the pointer waits in a corner that no window covers.
+		Cursor.Position = new System.Drawing.Point(Screen.PrimaryScreen.Bounds.Right - 1, Screen.PrimaryScreen.Bounds.Bottom - 1);
+		Answer<GARMEVEX.BRIDAVANBuyNow>(f => Click(f, "btnContinueTrial"));
+		var form = new MainForm();
+		form._openArgs = args;
+		form.Show();
+		Pump(() => Application.OpenForms["BRIDAVANBuyNow"] == null && form.Visible, 5000);
+		Pump(() => false, 300);
+		return form;
+	}
+
+	/// <summary>A stereo WAV of the given length: a tone with a short silence at each end.</summary>
+	public static string Song(double seconds)
+	{
+		string file = Path.Combine(Path.GetTempPath(), "garmevex-song-" + seconds + ".wav");
+		if (!File.Exists(file))
+			Run("ffmpeg", "-v error -y -f lavfi -i sine=frequency=440:duration=" + seconds + " -af \"adelay=200|200,apad=pad_dur=0.2\" -ac 2 -t " + (seconds + 0.4) + " " + file);
+		return file;
+	}
+
+	public static string Run(string program, string arguments)
+	{
+		var p = Process.Start(new ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardOutput = true });
+		string output = p.StandardOutput.ReadToEnd();
+		p.WaitForExit();
+		return output.Trim();
+	}
+
+	public static double Duration(string file)
+	{
+		return double.Parse(Run("ffprobe", "-v error -show_entries format=duration -of csv=p=0 " + file), System.Globalization.CultureInfo.InvariantCulture);
+	}
+
+	/// <summary>Runs the UI's messages until the condition holds or the time is up; returns the condition.</summary>
+	public static bool Pump(Func<bool> until, int milliseconds = 15000)
+	{
+		var watch = Stopwatch.StartNew();
+		while (watch.ElapsedMilliseconds < milliseconds)
+		{
+			Application.DoEvents();
+			if (until())
+				return true;
+			Thread.Sleep(10);
+		}
+		return until();
+	}
+
+	/// <summary>Acts on the first window of type T that opens, e.g. a modal dialog.</summary>
+	public static void Answer<T>(Action<T> act) where T : Form
+	{
+		var timer = new System.Windows.Forms.Timer { Interval = 50 };
+		timer.Tick += (s, e) =>
+		{
+			foreach (Form f in Application.OpenForms)
+				if (f is T)
+				{
+					timer.Stop();
+					act((T)f);
+					return;
+				}
+		};
+		timer.Start();
+	}
+
+	public static T Get<T>(object o, string name)
+	{
+		var type = o.GetType();
+		var field = type.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+		if (field != null)
+			return (T)field.GetValue(o);
+		return (T)type.GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
+	}
+
+	public static object Call(object o, string name, params object[] args)
+	{
+		foreach (var m in o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+			if (m.Name == name && m.GetParameters().Length == args.Length)
+				return m.Invoke(o, args);
+		throw new MissingMethodException(name);
+	}
+
+	public static void Click(object form, string button)
+	{
+		Call(Get<object>(form, button), "PerformClick");
+	}
+
+	public static void Key(MainForm form, Keys key)
+	{
+		Call(form, "GARMEVEX_KeyDown", form, new KeyEventArgs(key));
+	}
+
+	public static void Close(Form form)
+	{
+		form.Close();
+		Pump(() => form.IsDisposed, 5000);
+	}
+}
