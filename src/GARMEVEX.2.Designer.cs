@@ -106,7 +106,11 @@ namespace GARMEVEX
         }
         private void miHelpTopics_Click(System.Object sender, System.EventArgs e)
         {
-            System.Diagnostics.Process.Start("guitar_and_drum_trainer_v4.chm");
+            // Mono can't shell-execute a document; there xdg-open hands it to its viewer.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", "guitar_and_drum_trainer_v4.chm");
+            else
+                System.Diagnostics.Process.Start("guitar_and_drum_trainer_v4.chm");
         }
         private void miBuyNow_Click(System.Object sender, System.EventArgs e)
         {

@@ -19,10 +19,10 @@ static class App
 
 	public static MainForm Start(params string[] args)
 	{
-		return Start(true, args);
+		return Start(true, null, args);
 	}
 
-	public static MainForm Start(bool newHome, params string[] args)
+	public static MainForm Start(bool newHome, Action<GARMEVEX.BRIDAVANBuyNow> onBuyNow, params string[] args)
 	{
 		if (newHome || Home == null)
 		{
@@ -32,7 +32,12 @@ static class App
 		// Under X11 a window that comes to the front on hover gets the pointer's enter event again:
 		// the pointer waits in a corner that no window covers.
 		Cursor.Position = new System.Drawing.Point(Screen.PrimaryScreen.Bounds.Right - 1, Screen.PrimaryScreen.Bounds.Bottom - 1);
-		Answer<GARMEVEX.BRIDAVANBuyNow>(f => Click(f, "btnContinueTrial"));
+		Answer<GARMEVEX.BRIDAVANBuyNow>(f =>
+		{
+			if (onBuyNow != null)
+				onBuyNow(f);
+			Click(f, "btnContinueTrial");
+		});
 		var form = new MainForm();
 		form._openArgs = args;
 		form.Show();
@@ -80,14 +85,19 @@ static class App
 	/// <summary>Acts on the first window of type T that opens, e.g. a modal dialog.</summary>
 	public static void Answer<T>(Action<T> act) where T : Form
 	{
+		Answer(f => f is T, f => act((T)f));
+	}
+
+	public static void Answer(Func<Form, bool> which, Action<Form> act)
+	{
 		var timer = new System.Windows.Forms.Timer { Interval = 50 };
 		timer.Tick += (s, e) =>
 		{
 			foreach (Form f in Application.OpenForms)
-				if (f is T)
+				if (which(f))
 				{
 					timer.Stop();
-					act((T)f);
+					act(f);
 					return;
 				}
 		};
@@ -114,6 +124,31 @@ static class App
 	public static void Click(object form, string button)
 	{
 		Call(Get<object>(form, button), "PerformClick");
+	}
+
+	/// <summary>Starts the program with a song and waits until its waveforms and loop markers stand.</summary>
+	public static MainForm Open(double seconds)
+	{
+		var form = Start(Song(seconds));
+		Assert.True(Pump(() => Get<Un4seen.Bass.Misc.WaveForm>(form, "WFZoom") != null && Get<Un4seen.Bass.Misc.WaveForm>(form, "WFZoom").GetMarker(GARMEVEX.Properties.Resources.EndLoop) > 0));
+		return form;
+	}
+
+	public static double Seconds(MainForm form)
+	{
+		int stream = Get<int>(form, "_streamFX");
+		return Un4seen.Bass.Bass.BASS_ChannelBytes2Seconds(stream, Un4seen.Bass.Bass.BASS_ChannelGetPosition(stream));
+	}
+
+	/// <summary>The loudest sample of the playing block on each side.</summary>
+	public static float[] Peaks(MainForm form)
+	{
+		var data = new float[2048];
+		Un4seen.Bass.Bass.BASS_ChannelGetData(Get<int>(form, "_streamFX"), data, 8192 | (int)Un4seen.Bass.BASSData.BASS_DATA_FLOAT);
+		var peaks = new float[2];
+		for (int i = 0; i < data.Length; i++)
+			peaks[i % 2] = Math.Max(peaks[i % 2], Math.Abs(data[i]));
+		return peaks;
 	}
 
 	public static void Key(MainForm form, Keys key)

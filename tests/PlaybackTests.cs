@@ -1,0 +1,68 @@
+using System.Windows.Forms;
+using Un4seen.Bass;
+using Xunit;
+
+public class PlaybackTests
+{
+	[Fact]
+	public void PlayMovesTheTimesTheMeterAndTheSpectrumAndStopsAtTheEnd()
+	{
+		var form = App.Open(1);
+		try
+		{
+			var elapsed = App.Get<ToolStripStatusLabel>(form, "tsElapsed");
+			string before = elapsed.Text;
+			App.Key(form, Keys.Space);
+			Assert.True(App.Pump(() => App.Seconds(form) > 0.5, 3000));
+			Assert.NotEqual(before, elapsed.Text);
+			Assert.NotNull(App.Get<PictureBox>(form, "pbxVisuals").Image);
+			var vu = App.Get<Dundas.Gauges.WinControl.GaugeContainer>(form, "dgVU");
+			Assert.True(vu.LinearGauges["Left"].Pointers["Left"].Value > 0);
+			Assert.True(App.Pump(() => Bass.BASS_ChannelIsActive(App.Get<int>(form, "_streamFX")) == BASSActive.BASS_ACTIVE_STOPPED, 3000));
+		}
+		finally { App.Close(form); }
+	}
+
+	[Fact]
+	public void ALoopSetWithSAndERepeatsWhileLoopIsOn()
+	{
+		var form = App.Open(3);
+		try
+		{
+			App.Get<CheckBox>(form, "chkLoopItBaby").Checked = true;
+			App.Key(form, Keys.Space);
+			Assert.True(App.Pump(() => App.Seconds(form) > 0.5, 3000));
+			App.Key(form, Keys.S);
+			Assert.True(App.Pump(() => App.Seconds(form) > 1.0, 3000));
+			double end = App.Seconds(form);
+			App.Key(form, Keys.E);
+			double latest = 0;
+			bool wentBack = false;
+			App.Pump(() =>
+			{
+				double now = App.Seconds(form);
+				wentBack |= now < latest - 0.2;
+				latest = now;
+				Assert.True(now < end + 0.2);
+				return false;
+			}, 1500);
+			Assert.True(wentBack);
+		}
+		finally { App.Close(form); }
+	}
+
+	[Fact]
+	public void AClickOnTheFullWaveformSeeksThere()
+	{
+		var form = App.Open(2);
+		try
+		{
+			var full = App.Get<PictureBox>(form, "pbxFull");
+			var click = new MouseEventArgs(MouseButtons.Left, 1, full.Width / 2, full.Height / 2, 0);
+			App.Call(form, "pbxFull_MouseDown", full, click);
+			App.Call(form, "pbxFull_MouseUp", full, click);
+			Assert.InRange(App.Seconds(form), 1.0, 1.4);
+		}
+		finally { App.Close(form); }
+	}
+}
