@@ -1,0 +1,32 @@
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+public class SongConfigTests
+{
+	[Fact]
+	public void ASavedSongConfigOpensWithItsSpeedAndRenderNewWaveOnOpen()
+	{
+		var form = App.Open(1);
+		try
+		{
+			var controls = App.Get<object>(form, "BRIDAVANControlsWindow");
+			var colors = App.Get<object>(form, "BRIDAVANColorSetsWindow");
+			var renderNew = App.Get<CheckBox>(colors, "chkRenderNewWaveOnOpen");
+			var prefs = typeof(GARMEVEX.GARMEVEX).GetField("_prefsSaveRenderNewWave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+			prefs.SetValue(form, true);
+			App.Get<NumericUpDown>(controls, "nudAdjustSpeed").Value = -25;
+			renderNew.Checked = true;
+			App.Get<CheckBox>(colors, "chkSaveWaveformsOnClose").Checked = false;
+			string file = Path.Combine(App.Home, "song.bridavan");
+			App.Call(form, "SaveXML", file);
+
+			App.Get<NumericUpDown>(controls, "nudAdjustSpeed").Value = 0;
+			renderNew.Checked = false;
+			App.Call(form, "OpenXML", file);
+			Assert.Equal(-25m, App.Get<NumericUpDown>(controls, "nudAdjustSpeed").Value);
+			Assert.True(renderNew.Checked);
+		}
+		finally { App.Close(form); }
+	}
+}
