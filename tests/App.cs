@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -25,10 +26,7 @@ static class App
 	public static MainForm Start(bool newHome, Action<GARMEVEX.BRIDAVANBuyNow> onBuyNow, params string[] args)
 	{
 		if (newHome || Home == null)
-		{
-			Home = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
-			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Home);
-		}
+			NewHome();
 		// Under X11 a window that comes to the front on hover gets the pointer's enter event again:
 		// the pointer waits in a corner that no window covers.
 		Cursor.Position = new System.Drawing.Point(Screen.PrimaryScreen.Bounds.Right - 1, Screen.PrimaryScreen.Bounds.Bottom - 1);
@@ -44,6 +42,15 @@ static class App
 		Pump(() => Application.OpenForms["BRIDAVANBuyNow"] == null && form.Visible, 5000);
 		Pump(() => false, 300);
 		return form;
+	}
+
+	/// <summary>A fresh per-user folder (the program's and the trial's records); the settings stay out of the real home.</summary>
+	public static void NewHome()
+	{
+		Home = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+		Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Home);
+		if (Environment.GetEnvironmentVariable("XDG_DATA_HOME") == null)
+			Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Home, "data"));
 	}
 
 	/// <summary>A stereo WAV of the given length: a tone with a short silence at each end.</summary>
@@ -160,5 +167,8 @@ static class App
 	{
 		form.Close();
 		Pump(() => form.IsDisposed, 5000);
+		// The process would end here: what windows stay open go with it.
+		foreach (Form left in new System.Collections.Generic.List<Form>(Application.OpenForms.Cast<Form>()))
+			left.Dispose();
 	}
 }
