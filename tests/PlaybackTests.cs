@@ -36,6 +36,7 @@ public class PlaybackTests
 			Assert.True(App.Pump(() => App.Seconds(form) > 1.0, 3000));
 			double end = App.Seconds(form);
 			App.Key(form, Keys.E);
+			App.Key(form, Keys.Oemcomma);
 			double latest = 0;
 			bool wentBack = false;
 			App.Pump(() =>

@@ -1,0 +1,106 @@
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+using Un4seen.Bass;
+using Un4seen.Bass.Misc;
+using Xunit;
+
+public class PracticeTests
+{
+	[Fact]
+	public void ZoomToLoopShowsTheLoopAndZoomInNarrowsTheView()
+	{
+		var form = App.Open(10);
+		try
+		{
+			var wave = App.Get<WaveForm>(form, "WFZoom");
+			App.Key(form, Keys.Z);
+			Assert.True(App.Get<int>(form, "_zoomStart") <= wave.Position2Frames(wave.GetMarker(GARMEVEX.Properties.Resources.StartLoop)));
+			Assert.True(App.Get<int>(form, "_zoomEnd") >= wave.Position2Frames(wave.GetMarker(GARMEVEX.Properties.Resources.EndLoop)));
+			App.Key(form, Keys.Subtract);
+			int wide = App.Get<int>(form, "_zoomEnd") - App.Get<int>(form, "_zoomStart");
+			App.Key(form, Keys.Add);
+			App.Key(form, Keys.Add);
+			Assert.True(App.Get<int>(form, "_zoomEnd") - App.Get<int>(form, "_zoomStart") < wide);
+		}
+		finally { App.Close(form); }
+	}
+
+	[Fact]
+	public void TheCountInWaitsBeforePlaybackStarts()
+	{
+		var form = App.Open(3);
+		try
+		{
+			var controls = App.Get<object>(form, "BRIDAVANControlsWindow");
+			App.Get<NumericUpDown>(controls, "nudCountIn").Value = 1;
+			App.Get<CheckBox>(controls, "chkCountIn").Checked = true;
+			var watch = Stopwatch.StartNew();
+			App.Key(form, Keys.Space);
+			Assert.True(watch.ElapsedMilliseconds >= 1000);
+			Assert.True(App.Seconds(form) < 0.3);
+			Assert.True(App.Pump(() => App.Seconds(form) > 0.3, 2000));
+		}
+		finally { App.Close(form); }
+	}
+
+	[Fact]
+	public void TheSpeedTrainerStepsTheSpeedAfterALoopPass()
+	{
+		var form = App.Open(3);
+		try
+		{
+			var controls = App.Get<object>(form, "BRIDAVANControlsWindow");
+			App.Get<NumericUpDown>(controls, "nudSpeedTrainerLoopTimes").Value = 1;
+			App.Get<CheckBox>(controls, "chkSpeedTrainer").Checked = true;
+			App.Get<CheckBox>(form, "chkLoopItBaby").Checked = true;
+			App.Key(form, Keys.Space);
+			Assert.True(App.Pump(() => App.Seconds(form) > 0.3, 3000));
+			App.Key(form, Keys.S);
+			Assert.True(App.Pump(() => App.Seconds(form) > 0.6, 3000));
+			App.Key(form, Keys.E);
+			App.Key(form, Keys.Oemcomma);
+			Assert.True(App.Pump(() => App.Get<NumericUpDown>(controls, "nudAdjustSpeed").Value == 5, 3000));
+			float tempo = 0;
+			Bass.BASS_ChannelGetAttribute(App.Get<int>(form, "_streamFX"), BASSAttribute.BASS_ATTRIB_TEMPO, ref tempo);
+			Assert.Equal(5f, tempo);
+		}
+		finally { App.Close(form); }
+	}
+
+	[Fact]
+	public void AnMp3OpensWithItsTagsInAudioInfo()
+	{
+		string song = Path.Combine(Path.GetTempPath(), "garmevex-tagged.mp3");
+		App.Run("ffmpeg", "-v error -y -i " + App.Song(1) + " -metadata title=Tune -metadata artist=Band -metadata album=Record " + song);
+		var form = App.Start(song);
+		try
+		{
+			var info = App.Get<object>(form, "BRIDAVANAudioInfoWindow");
+			Assert.True(App.Pump(() => App.Get<TextBox>(info, "txtTitle").Text == "Tune", 5000));
+			Assert.Equal("Band", App.Get<TextBox>(info, "txtArtist").Text);
+			Assert.Equal("Record", App.Get<TextBox>(info, "txtAlbum").Text);
+			Assert.InRange(Bass.BASS_ChannelBytes2Seconds(App.Get<int>(form, "_streamFX"), Bass.BASS_ChannelGetLength(App.Get<int>(form, "_streamFX"))), 1.3, 1.5);
+		}
+		finally { App.Close(form); }
+	}
+
+	[Fact]
+	public void HoveringTheSpectrumNamesTheNoteUnderThePointer()
+	{
+		var form = App.Open(2);
+		try
+		{
+			App.Key(form, Keys.Space);
+			Assert.True(App.Pump(() => App.Get<PictureBox>(form, "pbxVisuals").Image != null, 3000));
+			var visuals = App.Get<PictureBox>(form, "pbxVisuals");
+			var vis = App.Get<Visuals>(form, "_vis");
+			int x = 0;
+			while (vis.GetFrequencyFromPosX(x, 44100) < 440)
+				x++;
+			App.Call(form, "pbxVisuals_MouseMove", visuals, new MouseEventArgs(MouseButtons.None, 0, x, 5, 0));
+			Assert.Contains("A4", App.Get<ToolTip>(form, "ttpTooltips").GetToolTip(visuals));
+		}
+		finally { App.Close(form); }
+	}
+}
