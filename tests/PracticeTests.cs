@@ -104,3 +104,35 @@ public class PracticeTests
 		finally { App.Close(form); }
 	}
 }
+
+public class LookTests
+{
+	[Fact]
+	public void TheVolumeKnobSetsTheStreamsVolume()
+	{
+		var form = App.Open(1);
+		try
+		{
+			var volume = App.Get<Dundas.Gauges.WinControl.GaugeContainer>(form, "dgVolume");
+			volume.CircularGauges["Default"].Knobs["Default"].Value = 40;
+			App.Call(form, "dgVolume_MouseMove", volume, new MouseEventArgs(MouseButtons.Left, 0, 1, 1, 0));
+			float level = 0;
+			Bass.BASS_ChannelGetAttribute(App.Get<int>(form, "_streamFX"), BASSAttribute.BASS_ATTRIB_VOL, ref level);
+			Assert.Equal(0.4f, level, 3);
+		}
+		finally { App.Close(form); }
+	}
+
+	[Fact]
+	public void TheWaveformShapeChosenInColorsRedrawsBothWaveforms()
+	{
+		var form = App.Open(1);
+		try
+		{
+			App.Get<RadioButton>(App.Get<object>(form, "BRIDAVANColorSetsWindow"), "rbnMono").Checked = true;
+			Assert.Equal(WaveForm.WAVEFORMDRAWTYPE.Mono, App.Get<WaveForm>(form, "WFFull").DrawWaveForm);
+			Assert.Equal(WaveForm.WAVEFORMDRAWTYPE.Mono, App.Get<WaveForm>(form, "WFZoom").DrawWaveForm);
+		}
+		finally { App.Close(form); }
+	}
+}
