@@ -37,7 +37,7 @@ namespace Blue.Windows
 		{
 			if (this.snapping || this.form.WindowState != FormWindowState.Normal)
 				return;
-			Rectangle b = this.form.Bounds;
+			Rectangle b = Shown(this.form);
 			Rectangle wa = Screen.FromControl(this.form).WorkingArea;
 			int dx = Gap + 1, dy = Gap + 1;
 			Near(ref dx, wa.Left - b.Left);
@@ -48,7 +48,7 @@ namespace Blue.Windows
 			{
 				if (other == this.form || !other.Visible || other.WindowState != FormWindowState.Normal)
 					continue;
-				Rectangle o = other.Bounds;
+				Rectangle o = Shown(other);
 				if (b.Top <= o.Bottom + Gap && b.Bottom >= o.Top - Gap)
 				{
 					Near(ref dx, o.Right - b.Left);
@@ -69,8 +69,15 @@ namespace Blue.Windows
 			if (dx == 0 && dy == 0)
 				return;
 			this.snapping = true;
-			this.form.Location = new Point(b.Left + dx, b.Top + dy);
+			this.form.Location = new Point(this.form.Left + dx, this.form.Top + dy);
 			this.snapping = false;
+		}
+
+		// Without a window manager Mono draws no frame, but counts one in a sizable form's Bounds:
+		// what shows on screen is the client area.
+		private static Rectangle Shown(Form f)
+		{
+			return f.RectangleToScreen(f.ClientRectangle);
 		}
 
 		private static void Near(ref int best, int d)
