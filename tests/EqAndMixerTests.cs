@@ -14,15 +14,13 @@ public class EqAndMixerTests
 	}
 
 	/// <summary>Clicks a left band's slider a quarter from its top, as a user sets a gain; returns the gain set.</summary>
-	static float ClickLeftBand(object eqWindow, int band)
+	static float ClickLeftBand(object eqWindow, int band, int quarter = 1)
 	{
 		var gauge = App.Get<GaugeContainer>(eqWindow, "dgEqL" + band);
-		var click = new MouseEventArgs(MouseButtons.Left, 1, gauge.Width / 2, gauge.Height / 4, 0);
+		var click = new MouseEventArgs(MouseButtons.Left, 1, gauge.Width / 2, gauge.Height * quarter / 4, 0);
 		App.Call(eqWindow, "dgEqL" + band + "_MouseDown", gauge, click);
 		App.Call(eqWindow, "dgEqL" + band + "_MouseUp", gauge, click);
-		float gain = (float)gauge.LinearGauges["Left" + band].Pointers["Left" + band].Value;
-		Assert.True(gain > 1);
-		return gain;
+		return (float)gauge.LinearGauges["Left" + band].Pointers["Left" + band].Value;
 	}
 
 	[Fact]
@@ -32,6 +30,7 @@ public class EqAndMixerTests
 		try
 		{
 			float gain = ClickLeftBand(App.Get<object>(form, "GDTEQ2window"), 5);
+			Assert.True(gain > 1);
 			Assert.Equal(gain, Band(form, "_eqLeft", 5), 1);
 			Assert.Equal(0f, Band(form, "_eqRight", 5), 1);
 		}
@@ -48,6 +47,23 @@ public class EqAndMixerTests
 			float gain = ClickLeftBand(eqWindow, 12);
 			App.Click(eqWindow, "btnLeftIntoRight");
 			Assert.Equal(gain, Band(form, "_eqRight", 12), 1);
+		}
+		finally { App.Close(form); }
+	}
+
+	[Fact]
+	public void SelectingAnEqPresetPutsItsBandsBackOnTheStream()
+	{
+		var form = App.Open(1);
+		try
+		{
+			var eqWindow = App.Get<object>(form, "GDTEQ2window");
+			float gain = ClickLeftBand(eqWindow, 7);
+			App.Click(eqWindow, "btnAddEQ");
+			Assert.True(ClickLeftBand(eqWindow, 7, 3) < 0);
+			var presets = App.Get<ListView>(eqWindow, "lvwEQ");
+			presets.Items[presets.Items.Count - 1].Selected = true;
+			Assert.Equal(gain, Band(form, "_eqLeft", 7), 1);
 		}
 		finally { App.Close(form); }
 	}

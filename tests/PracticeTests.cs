@@ -27,6 +27,30 @@ public class PracticeTests
 	}
 
 	[Fact]
+	public void TheLoopDelayHoldsAtTheLoopStartBeforeGoingOn()
+	{
+		var form = App.Open(3);
+		try
+		{
+			App.Get<CheckBox>(form, "chkLoopDelay").Checked = true;
+			App.Get<CheckBox>(form, "chkLoopItBaby").Checked = true;
+			App.Key(form, Keys.Space);
+			Assert.True(App.Pump(() => App.Seconds(form) > 0.3, 3000));
+			App.Key(form, Keys.S);
+			double start = App.Seconds(form);
+			Assert.True(App.Pump(() => App.Seconds(form) > 0.6, 3000));
+			App.Key(form, Keys.E);
+			App.Key(form, Keys.Oemcomma);
+			Assert.True(App.Pump(() => Bass.BASS_ChannelIsActive(App.Get<int>(form, "_streamFX")) == BASSActive.BASS_ACTIVE_PAUSED, 3000));
+			Assert.InRange(App.Seconds(form), start - 0.05, start + 0.05);
+			var watch = Stopwatch.StartNew();
+			Assert.True(App.Pump(() => Bass.BASS_ChannelIsActive(App.Get<int>(form, "_streamFX")) == BASSActive.BASS_ACTIVE_PLAYING, 3000));
+			Assert.InRange(watch.ElapsedMilliseconds, 700, 1400);
+		}
+		finally { App.Close(form); }
+	}
+
+	[Fact]
 	public void TheCountInWaitsBeforePlaybackStarts()
 	{
 		var form = App.Open(3);
@@ -45,13 +69,13 @@ public class PracticeTests
 	}
 
 	[Fact]
-	public void TheSpeedTrainerStepsTheSpeedAfterALoopPass()
+	public void TheSpeedTrainerStepsTheSpeedAfterALoopPassAndStartsOverPastItsEnd()
 	{
 		var form = App.Open(3);
 		try
 		{
 			var controls = App.Get<object>(form, "BRIDAVANControlsWindow");
-			App.Get<NumericUpDown>(controls, "nudSpeedTrainerLoopTimes").Value = 1;
+			App.Get<NumericUpDown>(controls, "nudEndSpeed").Value = 5;
 			App.Get<CheckBox>(controls, "chkSpeedTrainer").Checked = true;
 			App.Get<CheckBox>(form, "chkLoopItBaby").Checked = true;
 			App.Key(form, Keys.Space);
@@ -64,6 +88,7 @@ public class PracticeTests
 			float tempo = 0;
 			Bass.BASS_ChannelGetAttribute(App.Get<int>(form, "_streamFX"), BASSAttribute.BASS_ATTRIB_TEMPO, ref tempo);
 			Assert.Equal(5f, tempo);
+			Assert.True(App.Pump(() => App.Get<NumericUpDown>(controls, "nudAdjustSpeed").Value == -50, 3000));
 		}
 		finally { App.Close(form); }
 	}

@@ -29,4 +29,21 @@ public class SongConfigTests
 		}
 		finally { App.Close(form); }
 	}
+
+	[Fact]
+	public void ASongConfigWithoutItsVersionIsRefusedAndChangesNothing()
+	{
+		var form = App.Open(1);
+		try
+		{
+			string file = Path.Combine(App.Home, "old.bridavan");
+			File.WriteAllText(file, "<?xml version=\"1.0\"?><RenegadeBRIDAVAN><Speed>-30</Speed></RenegadeBRIDAVAN>");
+			bool told = false;
+			App.Answer(f => f.GetType().Name == "MessageBoxForm", f => { told = true; f.DialogResult = DialogResult.OK; });
+			App.Call(form, "OpenXML", file);
+			Assert.True(told);
+			Assert.Equal(0m, App.Get<NumericUpDown>(App.Get<object>(form, "BRIDAVANControlsWindow"), "nudAdjustSpeed").Value);
+		}
+		finally { App.Close(form); }
+	}
 }
