@@ -158,6 +158,22 @@ static class App
 		return peaks;
 	}
 
+	/// <summary>With Loop on, plays and sets the loop with S and E at about these seconds, then
+	/// goes back to its start (","); returns the start and end set.</summary>
+	public static double[] PlayLoop(MainForm form, double start, double end)
+	{
+		Get<CheckBox>(form, "chkLoopItBaby").Checked = true;
+		Key(form, Keys.Space);
+		Assert.True(Pump(() => Seconds(form) > start, 3000));
+		Key(form, Keys.S);
+		double set = Seconds(form);
+		Assert.True(Pump(() => Seconds(form) > end, 3000));
+		double ended = Seconds(form);
+		Key(form, Keys.E);
+		Key(form, Keys.Oemcomma);
+		return new[] { set, ended };
+	}
+
 	public static void Key(MainForm form, Keys key)
 	{
 		Call(form, "GARMEVEX_KeyDown", form, new KeyEventArgs(key));

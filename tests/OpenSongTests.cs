@@ -8,10 +8,9 @@ public class OpenSongTests
 	[Fact]
 	public void ASongGivenOnTheCommandLineOpensWithBothWaveformsAndItsLoopMarkers()
 	{
-		var form = App.Start(App.Song(2));
+		var form = App.Open(2);
 		try
 		{
-			Assert.True(App.Pump(() => App.Get<WaveForm>(form, "WFZoom") != null && App.Get<WaveForm>(form, "WFZoom").GetMarker(GARMEVEX.Properties.Resources.EndLoop) > 0));
 			var full = App.Get<WaveForm>(form, "WFFull");
 			long start = full.GetMarker(GARMEVEX.Properties.Resources.StartLoop);
 			long end = full.GetMarker(GARMEVEX.Properties.Resources.EndLoop);

@@ -29,14 +29,7 @@ public class PlaybackTests
 		var form = App.Open(3);
 		try
 		{
-			App.Get<CheckBox>(form, "chkLoopItBaby").Checked = true;
-			App.Key(form, Keys.Space);
-			Assert.True(App.Pump(() => App.Seconds(form) > 0.5, 3000));
-			App.Key(form, Keys.S);
-			Assert.True(App.Pump(() => App.Seconds(form) > 1.0, 3000));
-			double end = App.Seconds(form);
-			App.Key(form, Keys.E);
-			App.Key(form, Keys.Oemcomma);
+			double end = App.PlayLoop(form, 0.5, 1.0)[1];
 			double latest = 0;
 			bool wentBack = false;
 			App.Pump(() =>

@@ -33,14 +33,7 @@ public class PracticeTests
 		try
 		{
 			App.Get<CheckBox>(form, "chkLoopDelay").Checked = true;
-			App.Get<CheckBox>(form, "chkLoopItBaby").Checked = true;
-			App.Key(form, Keys.Space);
-			Assert.True(App.Pump(() => App.Seconds(form) > 0.3, 3000));
-			App.Key(form, Keys.S);
-			double start = App.Seconds(form);
-			Assert.True(App.Pump(() => App.Seconds(form) > 0.6, 3000));
-			App.Key(form, Keys.E);
-			App.Key(form, Keys.Oemcomma);
+			double start = App.PlayLoop(form, 0.3, 0.6)[0];
 			Assert.True(App.Pump(() => Bass.BASS_ChannelIsActive(App.Get<int>(form, "_streamFX")) == BASSActive.BASS_ACTIVE_PAUSED, 3000));
 			Assert.InRange(App.Seconds(form), start - 0.05, start + 0.05);
 			var watch = Stopwatch.StartNew();
@@ -77,13 +70,7 @@ public class PracticeTests
 			var controls = App.Get<object>(form, "BRIDAVANControlsWindow");
 			App.Get<NumericUpDown>(controls, "nudEndSpeed").Value = 5;
 			App.Get<CheckBox>(controls, "chkSpeedTrainer").Checked = true;
-			App.Get<CheckBox>(form, "chkLoopItBaby").Checked = true;
-			App.Key(form, Keys.Space);
-			Assert.True(App.Pump(() => App.Seconds(form) > 0.3, 3000));
-			App.Key(form, Keys.S);
-			Assert.True(App.Pump(() => App.Seconds(form) > 0.6, 3000));
-			App.Key(form, Keys.E);
-			App.Key(form, Keys.Oemcomma);
+			App.PlayLoop(form, 0.3, 0.6);
 			Assert.True(App.Pump(() => App.Get<NumericUpDown>(controls, "nudAdjustSpeed").Value == 5, 3000));
 			float tempo = 0;
 			Bass.BASS_ChannelGetAttribute(App.Get<int>(form, "_streamFX"), BASSAttribute.BASS_ATTRIB_TEMPO, ref tempo);
