@@ -158,13 +158,19 @@ static class App
 		return peaks;
 	}
 
+	/// <summary>Plays (Space) until the song has passed these seconds.</summary>
+	public static void PlayTo(MainForm form, double seconds)
+	{
+		Key(form, Keys.Space);
+		Assert.True(Pump(() => Seconds(form) > seconds, 3000));
+	}
+
 	/// <summary>With Loop on, plays and sets the loop with S and E at about these seconds, then
 	/// goes back to its start (","); returns the start and end set.</summary>
 	public static double[] PlayLoop(MainForm form, double start, double end)
 	{
 		Get<CheckBox>(form, "chkLoopItBaby").Checked = true;
-		Key(form, Keys.Space);
-		Assert.True(Pump(() => Seconds(form) > start, 3000));
+		PlayTo(form, start);
 		Key(form, Keys.S);
 		double set = Seconds(form);
 		Assert.True(Pump(() => Seconds(form) > end, 3000));

@@ -43,8 +43,7 @@ public class ControlsTests
 		var form = App.Open(2);
 		try
 		{
-			App.Key(form, Keys.Space);
-			Assert.True(App.Pump(() => App.Seconds(form) > 0.5, 3000));
+			App.PlayTo(form, 0.5);
 			App.Key(form, Keys.Space);
 			float before = App.Peaks(form)[0];
 			App.Get<NumericUpDown>(App.Get<object>(form, "BRIDAVANControlsWindow"), "nudGain").Value = 6;

@@ -74,8 +74,7 @@ public class EqAndMixerTests
 		var form = App.Open(2);
 		try
 		{
-			App.Key(form, Keys.Space);
-			Assert.True(App.Pump(() => App.Seconds(form) > 0.5, 3000));
+			App.PlayTo(form, 0.5);
 			Assert.True(App.Peaks(form)[0] > 0.05f);
 			App.Get<CheckBox>(App.Get<object>(form, "BRIDAVANKaraokeMixerWindow"), "chkVocalRemoval").Checked = true;
 			Assert.True(App.Peaks(form)[0] < 0.01f);
@@ -90,8 +89,7 @@ public class EqAndMixerTests
 		try
 		{
 			var mixer = App.Get<object>(form, "BRIDAVANKaraokeMixerWindow");
-			App.Key(form, Keys.Space);
-			Assert.True(App.Pump(() => App.Seconds(form) > 0.5, 3000));
+			App.PlayTo(form, 0.5);
 			App.Get<CheckBox>(mixer, "chkMixKaraoke").Checked = true;
 			App.Get<NumericUpDown>(mixer, "nudMixL2L").Value = 0;
 			float[] peaks = App.Peaks(form);

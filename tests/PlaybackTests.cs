@@ -12,8 +12,7 @@ public class PlaybackTests
 		{
 			var elapsed = App.Get<ToolStripStatusLabel>(form, "tsElapsed");
 			string before = elapsed.Text;
-			App.Key(form, Keys.Space);
-			Assert.True(App.Pump(() => App.Seconds(form) > 0.5, 3000));
+			App.PlayTo(form, 0.5);
 			Assert.NotEqual(before, elapsed.Text);
 			Assert.NotNull(App.Get<PictureBox>(form, "pbxVisuals").Image);
 			var vu = App.Get<Dundas.Gauges.WinControl.GaugeContainer>(form, "dgVU");
