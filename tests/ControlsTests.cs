@@ -24,15 +24,31 @@ public class ControlsTests
 		finally { App.Close(form); }
 	}
 
-	[Fact]
-	public void ThePitchBoxShiftsTheStreamBySemitones()
+	/// <summary>The frequency of the playing block's tone on the left, from its zero crossings.</summary>
+	static double Tone(GARMEVEX.GARMEVEX form)
 	{
-		var form = App.Open(1);
+		var data = new float[4096];
+		Bass.BASS_ChannelGetData(App.Get<int>(form, "_streamFX"), data, 16384 | (int)BASSData.BASS_DATA_FLOAT);
+		int crossings = 0;
+		for (int i = 2; i < data.Length; i += 2)
+			if (data[i - 2] < 0 != data[i] < 0)
+				crossings++;
+		return crossings / 2.0 * 44100 / 2048;
+	}
+
+	[Fact]
+	public void ThePitchBoxShiftsWhatPlaysBySemitones()
+	{
+		var form = App.Open(2);
 		try
 		{
-			App.Get<NumericUpDown>(App.Get<object>(form, "BRIDAVANControlsWindow"), "nudShiftPitch").Value = 3;
-			Assert.Equal(3f, Attribute(form, BASSAttribute.BASS_ATTRIB_TEMPO_PITCH));
+			App.PlayTo(form, 0.5);
+			App.Key(form, Keys.Space);
+			Assert.InRange(Tone(form), 400, 480);
+			App.Get<NumericUpDown>(App.Get<object>(form, "BRIDAVANControlsWindow"), "nudShiftPitch").Value = 12;
+			Assert.Equal(12f, Attribute(form, BASSAttribute.BASS_ATTRIB_TEMPO_PITCH));
 			Assert.Equal(0f, Attribute(form, BASSAttribute.BASS_ATTRIB_TEMPO));
+			Assert.InRange(Tone(form), 800, 960);
 		}
 		finally { App.Close(form); }
 	}

@@ -28,7 +28,8 @@ public class PlaybackTests
 		var form = App.Open(3);
 		try
 		{
-			double end = App.PlayLoop(form, 0.5, 1.0)[1];
+			double[] loop = App.PlayLoop(form, 0.5, 1.0);
+			double end = loop[1];
 			double latest = 0;
 			bool wentBack = false;
 			App.Pump(() =>
@@ -40,6 +41,9 @@ public class PlaybackTests
 				return false;
 			}, 1500);
 			Assert.True(wentBack);
+			// "." puts playback right on the loop's end, which sends it back to the start too
+			App.Key(form, Keys.OemPeriod);
+			Assert.True(App.Pump(() => App.Seconds(form) < loop[0] + 0.2, 300));
 		}
 		finally { App.Close(form); }
 	}

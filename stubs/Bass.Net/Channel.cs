@@ -162,7 +162,8 @@ namespace Un4seen.Bass
 		{
 			lock (Lock)
 			{
-				this._pos = this._checked = frame;
+				this._pos = frame;
+				this._checked = frame - 1; // a sync right where playback goes on from is reached too
 				this._since = Clock.ElapsedTicks;
 				this._out = 0;
 				this._ended = false;
@@ -192,7 +193,7 @@ namespace Un4seen.Bass
 				if (this._state != BASSActive.BASS_ACTIVE_PLAYING)
 				{
 					this._since = Clock.ElapsedTicks;
-					this._checked = this._pos;
+					this._checked = this._pos - 1;
 					this._state = BASSActive.BASS_ACTIVE_PLAYING;
 				}
 				if (_ticker == null)
@@ -312,7 +313,8 @@ namespace Un4seen.Bass
 			}
 		}
 
-		// Next block as float frames: a decode channel hands out and moves on, a playing one shows the block at its position.
+		// Next block as float frames: a decode channel hands out and moves on, a playing one shows the block at its position
+		// (with its pitch: the source read that much faster around the position).
 		public int Read(int frames, out float[] block)
 		{
 			block = new float[frames * 2];
@@ -320,12 +322,17 @@ namespace Un4seen.Bass
 			if (!this.Decode)
 			{
 				long pos;
+				double rate;
 				lock (Lock)
+				{
 					pos = (long)Now();
+					rate = Math.Pow(2, this._pitch / 12.0);
+				}
 				got = (int)Math.Max(0, Math.Min(frames, this.Frames - pos));
-				int warm = (int)Math.Min(Warm, pos);
+				int warm = (int)Math.Min(Warm, pos / rate);
 				float[] buf = new float[(warm + got) * 2];
-				Array.Copy(this.Data, (pos - warm) * 2, buf, 0, buf.Length);
+				for (int i = 0; i < buf.Length; i++)
+					buf[i] = Sample(pos + (i / 2 - warm) * rate, i % 2);
 				Apply(buf, warm, got, false);
 				Array.Copy(buf, warm * 2, block, 0, got * 2);
 				return got;
@@ -362,6 +369,16 @@ namespace Un4seen.Bass
 			foreach (BaseEncoder e in taps)
 				e.Write(block, got);
 			return got;
+		}
+
+		// the source's sample on this side at a frame between two, none past the end
+		private float Sample(double frame, int side)
+		{
+			long i = (long)frame;
+			if (i >= this.Frames)
+				return 0;
+			float a = this.Data[i * 2 + side];
+			return i + 1 < this.Frames ? a + (this.Data[i * 2 + 2 + side] - a) * (float)(frame - i) : a;
 		}
 
 		private unsafe void Apply(float[] buf, int warm, int frames, bool keepState)
