@@ -61,7 +61,11 @@ namespace GARMEVEX
         /// </summary>
         private void btnBuyNow_Click(object sender, EventArgs e)
         {
-            Process.Start("http://vendor.example/BuyNow.asp");
+            // Mono can't shell-execute an address; there xdg-open hands it to the browser.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", "http://vendor.example/BuyNow.asp");
+            else
+                Process.Start("http://vendor.example/BuyNow.asp");
         }
 
         private void btnContinueTrial_Click(object sender, EventArgs e)

@@ -354,7 +354,11 @@ namespace GARMEVEX
             VerifyFolders();
             // The path is the per-user application data folder plus DorviVio\GARMEVEX\Waveforms, the
             // same path the VerifyFolders steps build.
-            System.Diagnostics.Process.Start("explorer.exe", _pathToWaveForms);
+            // explorer.exe is Windows'; elsewhere xdg-open hands the folder, in Unix's slashes, to the file manager.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", _pathToWaveForms.Replace('\\', '/'));
+            else
+                System.Diagnostics.Process.Start("explorer.exe", _pathToWaveForms);
         }
 
         /// <summary>

@@ -35,6 +35,10 @@ namespace GARMEVEX
             BRIDAVANAudioInfoWindow.ShowInTaskbar = _prefsShowWindowsInTaskbar;
 
             ToggleBeginnerTips(_prefsShowBeginnerTips);
+            BRIDAVANPrefsWindow_PrefsDefaultAudioFormat(_prefsDefaultAudioFormat);
+            BRIDAVANPrefsWindow_PrefsFullRowSelect(_prefsFullRowSelect);
+            BRIDAVANPrefsWindow_PrefsLeftClickAndDragForLoops(_prefsLeftClickAndDragForLoops);
+            BRIDAVANPrefsWindow_PrefsSetGraphicToResize(_prefsResizeGraphic);
 
             //Load Last saved windows from settings...
             BRIDAVANControlsWindow.Visible = global::GARMEVEX.Properties.Settings.Default.WindowControlsVisible;

@@ -30,7 +30,7 @@ static class App
 		// Under X11 a window that comes to the front on hover gets the pointer's enter event again:
 		// the pointer waits in a corner that no window covers.
 		Cursor.Position = new System.Drawing.Point(Screen.PrimaryScreen.Bounds.Right - 1, Screen.PrimaryScreen.Bounds.Bottom - 1);
-		Answer<GARMEVEX.BRIDAVANBuyNow>(f =>
+		var answer = Answer<GARMEVEX.BRIDAVANBuyNow>(f =>
 		{
 			if (onBuyNow != null)
 				onBuyNow(f);
@@ -41,6 +41,8 @@ static class App
 		form.Show();
 		Pump(() => Application.OpenForms["BRIDAVANBuyNow"] == null && form.Visible, 5000);
 		Pump(() => false, 300);
+		// A start that ends before Buy Now leaves no answer waiting for a later dialog.
+		answer.Stop();
 		return form;
 	}
 
@@ -90,12 +92,12 @@ static class App
 	}
 
 	/// <summary>Acts on the first window of type T that opens, e.g. a modal dialog.</summary>
-	public static void Answer<T>(Action<T> act) where T : Form
+	public static System.Windows.Forms.Timer Answer<T>(Action<T> act) where T : Form
 	{
-		Answer(f => f is T, f => act((T)f));
+		return Answer(f => f is T, f => act((T)f));
 	}
 
-	public static void Answer(Func<Form, bool> which, Action<Form> act)
+	public static System.Windows.Forms.Timer Answer(Func<Form, bool> which, Action<Form> act)
 	{
 		var timer = new System.Windows.Forms.Timer { Interval = 50 };
 		timer.Tick += (s, e) =>
@@ -109,6 +111,7 @@ static class App
 				}
 		};
 		timer.Start();
+		return timer;
 	}
 
 	public static T Get<T>(object o, string name)

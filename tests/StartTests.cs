@@ -71,6 +71,62 @@ public class StartTests
 		finally { App.Close(form); }
 	}
 
+	[Fact]
+	public void BuyNowTheWaveformsFolderAndHelpTopicsAreHandedToXdgOpenAndTheProgramGoesOn()
+	{
+		var form = App.Start();
+		string path = Environment.GetEnvironmentVariable("PATH");
+		string log = Path.Combine(App.Home, "xdg-open.log");
+		File.WriteAllText(Path.Combine(App.Home, "xdg-open"), "#!/bin/sh\necho \"$@\" >> " + log + "\n");
+		App.Run("chmod", "+x " + Path.Combine(App.Home, "xdg-open"));
+		Environment.SetEnvironmentVariable("PATH", App.Home + ":" + path);
+		try
+		{
+			App.Answer<GARMEVEX.BRIDAVANBuyNow>(f => App.Click(f, "btnBuyNow"));
+			App.Call(form, "miBuyNow_Click", form, EventArgs.Empty);
+			App.Call(form, "miPreferences_Click", form, EventArgs.Empty);
+			App.Click(Application.OpenForms["BRIDAVANPreferences"], "btnOpenWaveformFileLocation");
+			App.Call(form, "miHelpTopics_Click", form, EventArgs.Empty);
+			Assert.True(App.Pump(() => File.Exists(log) && File.ReadAllLines(log).Length == 3, 5000));
+			var opened = File.ReadAllLines(log);
+			Assert.Contains("http://vendor.example/BuyNow.asp", opened);
+			Assert.Contains(Path.Combine(App.Home, "DorviVio/GARMEVEX/Waveforms"), opened);
+			Assert.Contains("guitar_and_drum_trainer_v4.chm", opened);
+			Assert.False(form.IsDisposed);
+		}
+		finally
+		{
+			Environment.SetEnvironmentVariable("PATH", path);
+			App.Close(form);
+		}
+	}
+
+	[Fact]
+	public void SavedPreferencesTakeEffectAtStartBeforePreferencesIsOpened()
+	{
+		var settings = GARMEVEX.Properties.Settings.Default;
+		settings.DefaultAudioFormat = 2;
+		settings.FullRowSelect = true;
+		settings.LeftClickAndDragForLoops = true;
+		settings.GraphicToResize = 0;
+		var form = App.Start();
+		try
+		{
+			Assert.Equal(3, App.Get<OpenFileDialog>(form, "ofdOpen").FilterIndex);
+			Assert.True(App.Get<ListView>(App.Get<object>(form, "GDTEQ2window"), "lvwEQ").FullRowSelect);
+			Assert.True(App.Get<ToolStripMenuItem>(form, "miMouseModeLeftOnly").Checked);
+			Assert.True((App.Get<PictureBox>(form, "pbxVisuals").Anchor & AnchorStyles.Top) != 0);
+		}
+		finally
+		{
+			App.Close(form);
+			settings.DefaultAudioFormat = 0;
+			settings.FullRowSelect = false;
+			settings.LeftClickAndDragForLoops = false;
+			settings.GraphicToResize = 1;
+		}
+	}
+
 	static Control[] Controls(Control parent)
 	{
 		var all = new System.Collections.Generic.List<Control>();
