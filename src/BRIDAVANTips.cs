@@ -154,8 +154,14 @@ namespace GARMEVEX
         {
             // Saved at once, not only on Close, so the choice survives even if the form is closed
             // another way.
-            bridavanTipsXML.DocumentElement.Attributes["Show"].InnerText = Convert.ToString((!chkShow.Checked).ToString()).ToLower();
-            bridavanTipsXML.Save(_pathToTipsFile);
+            try
+            {
+                bridavanTipsXML.DocumentElement.Attributes["Show"].InnerText = Convert.ToString((!chkShow.Checked).ToString()).ToLower();
+                bridavanTipsXML.Save(_pathToTipsFile);
+            }
+            catch
+            {
+            }
 
             cb.Invoke(!chkShow.Checked);
         }
