@@ -848,7 +848,11 @@ namespace GARMEVEX
                     fullgraphics.Dispose();
                 }
             }
+            Image oldImage = pbxFull.Image;
             pbxFull.Image = fullbitmap;
+            if (oldImage != null) {
+                oldImage.Dispose();
+            }
         }
     }
 }
