@@ -404,28 +404,27 @@ namespace GARMEVEX
             // The list is cleared first, so the loaded color sets replace the existing ones
             // instead of being appended.
             this.BRIDAVANColorSetsWindow.lvwColorSets.Items.Clear();
-            // If the element is missing, SelectSingleNode returns null and reading node.Name
-            // throws. That exception is not caught inside OpenXML, so every later step would be
-            // skipped. The same applies to the EQ, loop and mixer calls below.
-            bridavanProcessColorNode(nodeColSets);
+            // If the element is missing, SelectSingleNode returns null and the section is skipped,
+            // so every later step still runs. The same applies to the EQ, loop and mixer calls below.
+            if (nodeColSets != null) { bridavanProcessColorNode(nodeColSets); }
             #endregion
 
             #region EQ Settings
             XmlNode nodeEQSettings = xmlDoc.DocumentElement.SelectSingleNode("//RenegadeBRIDAVAN/EQSettings");
             this.GDTEQ2window.lvwEQ.Items.Clear();
-            bridavanProcessEqNode(nodeEQSettings);
+            if (nodeEQSettings != null) { bridavanProcessEqNode(nodeEQSettings); }
             #endregion
 
             #region Loops
             XmlNode loops = xmlDoc.DocumentElement.SelectSingleNode("//RenegadeBRIDAVAN/Loops");
             this.BRIDAVANControlsWindow.lvwLoops.Items.Clear();
-            bridavanProcessLoopNode(loops);
+            if (loops != null) { bridavanProcessLoopNode(loops); }
             #endregion
 
             #region Channel Mixer & Karaoke Mixer
             XmlNode mixers = xmlDoc.DocumentElement.SelectSingleNode("//RenegadeBRIDAVAN/KaraokeMixers");
             this.BRIDAVANKaraokeMixerWindow.lvwKaraokeMixerPresets.Items.Clear();
-            bridavanProcessMixerNode(mixers);
+            if (mixers != null) { bridavanProcessMixerNode(mixers); }
             #endregion
 
             #region Show EQ
@@ -712,8 +711,7 @@ namespace GARMEVEX
             
             #region EQ Settings
             XmlNode nodeEQSettings = xmlDoc.DocumentElement.SelectSingleNode("//RenegadeBRIDAVAN/EQSettings");
-            // A missing EQSettings element makes this throw, because node.Name is read from null.
-            bridavanProcessEqNode(nodeEQSettings);
+            if (nodeEQSettings != null) { bridavanProcessEqNode(nodeEQSettings); }
             #endregion
         }
 
@@ -753,7 +751,7 @@ namespace GARMEVEX
 
             #region Channel Mixer & Karaoke Mixer
             XmlNode mixers = xmlDoc.DocumentElement.SelectSingleNode("//RenegadeBRIDAVAN/KaraokeMixers");
-            bridavanProcessMixerNode(mixers);
+            if (mixers != null) { bridavanProcessMixerNode(mixers); }
             #endregion
         }
         #endregion

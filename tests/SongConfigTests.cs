@@ -31,6 +31,21 @@ public class SongConfigTests
 	}
 
 	[Fact]
+	public void ASongConfigWithoutItsPresetListsStillOpensItsSong()
+	{
+		var form = App.Open(1);
+		try
+		{
+			string file = Path.Combine(App.Home, "plain.bridavan");
+			File.WriteAllText(file, "<?xml version=\"1.0\"?><RenegadeBRIDAVAN><Version Major=\"4\" Minor=\"0\" Build=\"0\" /><SongFile>" + App.Song(2) + "</SongFile></RenegadeBRIDAVAN>");
+			App.Call(form, "OpenXML", file);
+			int stream = App.Get<int>(form, "_streamFX");
+			Assert.InRange(Un4seen.Bass.Bass.BASS_ChannelBytes2Seconds(stream, Un4seen.Bass.Bass.BASS_ChannelGetLength(stream)), 2.3, 2.5);
+		}
+		finally { App.Close(form); }
+	}
+
+	[Fact]
 	public void ASongConfigWithoutItsVersionIsRefusedAndChangesNothing()
 	{
 		var form = App.Open(1);
