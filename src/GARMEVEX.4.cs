@@ -640,7 +640,7 @@ namespace GARMEVEX
                     // Worked example with the defaults (-50 to 50, step 5): from 45, 45 + 5 = 50
                     // is not above 50, so 50 is still played. From 50 the next step would be 55,
                     // so the speed returns to -50.
-                    if (currentSpeed + _speedTrainerSpeedIncrement > _speedTrainerEndSpeed)
+                    if (_speedTrainerLoopCounter >= _speedTrainerTimesToLoop && currentSpeed + _speedTrainerSpeedIncrement > _speedTrainerEndSpeed)
                     {
                         // Writing to the up-down control is what applies the speed, through its
                         // own ValueChanged handling. The counter restarts so the new speed gets
@@ -657,7 +657,7 @@ namespace GARMEVEX
                 }
                 else //_speedTrainerStartSpeed > _speedTrainerEndSpeed, reverse!
                 {
-                    if (currentSpeed - _speedTrainerSpeedIncrement < _speedTrainerEndSpeed)
+                    if (_speedTrainerLoopCounter >= _speedTrainerTimesToLoop && currentSpeed - _speedTrainerSpeedIncrement < _speedTrainerEndSpeed)
                     {
                         BRIDAVANControlsWindow.nudAdjustSpeed.Value = (decimal)_speedTrainerStartSpeed;
                         _speedTrainerLoopCounter = 0;

@@ -81,6 +81,26 @@ public class PracticeTests
 	}
 
 	[Fact]
+	public void TheSpeedTrainerPlaysItsEndSpeedAsManyPassesAsEveryOther()
+	{
+		var form = App.Open(1);
+		try
+		{
+			var controls = App.Get<object>(form, "BRIDAVANControlsWindow");
+			var speed = App.Get<NumericUpDown>(controls, "nudAdjustSpeed");
+			App.Get<NumericUpDown>(controls, "nudEndSpeed").Value = 5;
+			App.Get<NumericUpDown>(controls, "nudSpeedTrainerLoopTimes").Value = 2;
+			App.Get<CheckBox>(controls, "chkSpeedTrainer").Checked = true;
+			speed.Value = 5;
+			App.Call(form, "EndLoopPosition", 0, 0, 0, System.IntPtr.Zero);
+			Assert.Equal(5m, speed.Value);
+			App.Call(form, "EndLoopPosition", 0, 0, 0, System.IntPtr.Zero);
+			Assert.Equal(-50m, speed.Value);
+		}
+		finally { App.Close(form); }
+	}
+
+	[Fact]
 	public void AnMp3OpensWithItsTagsInAudioInfo()
 	{
 		string song = Path.Combine(Path.GetTempPath(), "garmevex-tagged.mp3");
