@@ -68,6 +68,7 @@ namespace GARMEVEX
                 // Ticks are 100-nanosecond units, so the millisecond delay is multiplied by 10000
                 // below.
                 long _fromTicks = DateTime.Now.Ticks;
+                int _delayedStream = _streamFX;
                 Pause();
                 Bass.BASS_ChannelSetPosition(_streamFX, (long)StartPosition);
                 _currentlyDelayingLoopToStart = true;
@@ -78,11 +79,14 @@ namespace GARMEVEX
                     Thread.Sleep(50);
                     Application.DoEvents();
                 }
-                // The update timer restarts before playback resumes; the delaying flag is cleared
-                // last.
-                _updateTimer.Start();
-                Bass.BASS_ChannelPlay(_streamFX, false);
-                SetButtonStatePlaying();
+                // The update timer restarts before playback resumes, unless the stream was changed
+                // or stopped during the wait; the delaying flag is cleared last.
+                if (_streamFX == _delayedStream && Bass.BASS_ChannelIsActive(_streamFX) == BASSActive.BASS_ACTIVE_PAUSED)
+                {
+                    _updateTimer.Start();
+                    Bass.BASS_ChannelPlay(_streamFX, false);
+                    SetButtonStatePlaying();
+                }
                 _currentlyDelayingLoopToStart = false;
             }
             else

@@ -39,6 +39,9 @@ public class PracticeTests
 			var watch = Stopwatch.StartNew();
 			Assert.True(App.Pump(() => Bass.BASS_ChannelIsActive(App.Get<int>(form, "_streamFX")) == BASSActive.BASS_ACTIVE_PLAYING, 3000));
 			Assert.InRange(watch.ElapsedMilliseconds, 700, 1400);
+			Assert.True(App.Pump(() => Bass.BASS_ChannelIsActive(App.Get<int>(form, "_streamFX")) == BASSActive.BASS_ACTIVE_PAUSED, 3000));
+			App.Click(form, "tbtnStop");
+			Assert.False(App.Pump(() => Bass.BASS_ChannelIsActive(App.Get<int>(form, "_streamFX")) != BASSActive.BASS_ACTIVE_STOPPED, 1500));
 		}
 		finally { App.Close(form); }
 	}
