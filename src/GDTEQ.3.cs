@@ -361,12 +361,12 @@ namespace GARMEVEX
                 // then every slider and tooltip on both gauges is set from the arrays. lviIndex
                 // must be a valid row index of lvwEQ.Items, or the indexer throws
                 // ArgumentOutOfRangeException.
-                for (int eqCnt = 1; eqCnt < 31; eqCnt++)
+                for (int eqCnt = 1; eqCnt < 32; eqCnt++)
                 {
-                    _eqL[eqCnt] = Convert.ToDouble(lvwEQ.Items[lviIndex].SubItems[((eqCnt - 1) * 2) + 1].Text);
+                    _eqL[eqCnt - 1] = Convert.ToDouble(lvwEQ.Items[lviIndex].SubItems[((eqCnt - 1) * 2) + 1].Text);
                     // The right column is always the one directly after the left column for the
                     // same band, so a row stores pairs (L, R) band by band.
-                    _eqR[eqCnt] = Convert.ToDouble(lvwEQ.Items[lviIndex].SubItems[(eqCnt) * 2].Text);
+                    _eqR[eqCnt - 1] = Convert.ToDouble(lvwEQ.Items[lviIndex].SubItems[(eqCnt) * 2].Text);
                     // Setting the pointer value here comes from the arrays, not from the list view
                     // text. So what the gauge shows matches what the tooltip reports and what the
                     // parent reads from the arrays.
