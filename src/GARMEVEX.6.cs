@@ -266,7 +266,10 @@ namespace GARMEVEX
                 if (g != null)
                     g.Dispose();
             }
+            Image oldImage = pbxZoom.Image;
             pbxZoom.Image = image;
+            if (oldImage != null)
+                oldImage.Dispose();
         }
         #endregion
         #region main menu items
