@@ -15,14 +15,14 @@ namespace GARMEVEX
 	{
         public event SetShowBridavanTipsFromTipsEventHandler SetShowBridavanTipsFromTips
         {
-            add { cb += value; }
-            remove { cb -= value; }
+            add { _setShowBridavanTipsFromTips += value; }
+            remove { _setShowBridavanTipsFromTips -= value; }
         }
         /// <summary>
         /// Only one listener slot is kept. It is invoked without a null check, so ticking the check
         /// box with no subscriber throws NullReferenceException.
         /// </summary>
-        private SetShowBridavanTipsFromTipsEventHandler cb;
+        private SetShowBridavanTipsFromTipsEventHandler _setShowBridavanTipsFromTips;
         private XmlDocument bridavanTipsXML = new XmlDocument();
         private int _tipToShow = 1;
         private int _totalTips;
@@ -163,7 +163,7 @@ namespace GARMEVEX
             {
             }
 
-            cb.Invoke(!chkShow.Checked);
+            _setShowBridavanTipsFromTips.Invoke(!chkShow.Checked);
         }
 
         private void showNextTip()

@@ -23,11 +23,11 @@ namespace GARMEVEX
         {
             add
             {
-                d += value;
+                _getBridavanEqSettings += value;
             }
             remove
             {
-                d -= value;
+                _getBridavanEqSettings -= value;
             }
         }
 
@@ -35,11 +35,11 @@ namespace GARMEVEX
         {
             add
             {
-                f += value;
+                _prefsAutoFocusWindows += value;
             }
             remove
             {
-                f -= value;
+                _prefsAutoFocusWindows -= value;
             }
         }
 

@@ -238,7 +238,7 @@ namespace GARMEVEX
         public string[] _openArgs = new string[0];
 
         // Backing fields of the events GetBridavanEqSettings and PrefsAutoFocusWindows (GARMEVEX.5.cs).
-        private GetGDTEQSettings d;
-        private PrefsAutoFocusWindowsEventHandler f;
+        private GetGDTEQSettings _getBridavanEqSettings;
+        private PrefsAutoFocusWindowsEventHandler _prefsAutoFocusWindows;
     }
 }

@@ -242,7 +242,7 @@ namespace GARMEVEX
 			// Every change raises the same "Updated" text. A listener has to read the current
 			// values itself, because the arguments hold no band data.
 			GDTeqUpdatEventArgs args = new GDTeqUpdatEventArgs("Updated");
-			co(this, args);
+			_eqValueUpdatedHandler(this, args);
 		}
 
 		public event EQValueUpdatedEventHandler EQ_Updated
@@ -252,12 +252,12 @@ namespace GARMEVEX
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				co += value;
+				_eqValueUpdatedHandler += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				co -= value;
+				_eqValueUpdatedHandler -= value;
 			}
 		}
 

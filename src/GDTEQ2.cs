@@ -189,7 +189,7 @@ namespace GARMEVEX
         /// Handler for the notice raised when a band value changes. It stays null until something
         /// is attached, so raising it needs a null check.
         /// </summary>
-        private EQValueUpdatedEventHandler co;
+        private EQValueUpdatedEventHandler _eqValueUpdatedHandler;
         #endregion
         private System.ComponentModel.IContainer components;
         #endregion

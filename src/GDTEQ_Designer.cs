@@ -146,28 +146,28 @@ namespace GARMEVEX
 		private void EQEventToInformParent(object sender, EventArgs e)
 		{
 			GDTeqUpdatEventArgs e2 = new GDTeqUpdatEventArgs("Updated");
-			// Raises EQ_Updated with the text "Updated"; ba is null when nothing has subscribed,
+			// Raises EQ_Updated with the text "Updated"; _eqValueUpdated is null when nothing has subscribed,
 			// and calling it then would throw.
-			ba(this, e2);
+			_eqValueUpdated(this, e2);
 		}
 
 		public event EQValueUpdatedEventHandler EQ_Updated
 		{
 			// Synchronized locks the instance, so concurrent add and remove calls cannot lose a
-			// handler while ba is being rebuilt.
+			// handler while _eqValueUpdated is being rebuilt.
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				// Delegate.Combine returns a new delegate, so a copy of ba taken earlier still
+				// Delegate.Combine returns a new delegate, so a copy of _eqValueUpdated taken earlier still
 				// holds the old handler list.
-				ba = (EQValueUpdatedEventHandler)Delegate.Combine(ba, value);
+				_eqValueUpdated = (EQValueUpdatedEventHandler)Delegate.Combine(_eqValueUpdated, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
 				// Delegate.Remove drops the last matching handler and returns null once the list
 				// is empty.
-				ba = (EQValueUpdatedEventHandler)Delegate.Remove(ba, value);
+				_eqValueUpdated = (EQValueUpdatedEventHandler)Delegate.Remove(_eqValueUpdated, value);
 			}
 		}
 
