@@ -6,7 +6,7 @@ namespace GARMEVEX
 {
     /// <summary>
     /// The main window's declarations: the delegates of the controls window's events, the
-    /// controls that InitializeComponent (GARMEVEX.3.cs) creates, and the window's state.
+    /// controls that InitializeComponent (GARMEVEX.InitializeComponent.cs) creates, and the window's state.
     /// </summary>
     public partial class GARMEVEX : Form
     {
@@ -181,7 +181,7 @@ namespace GARMEVEX
         private float _pitch = 0f;
 
         /// <summary>
-        /// Cross-feed factors of the channel mixer; the straight factors are in GARMEVEX.4.cs.
+        /// Cross-feed factors of the channel mixer; the straight factors are in GARMEVEX.LoadAndControls.cs.
         /// </summary>
         private float _adjustLeftIntoRight = 0f;
         private float _adjustRightIntoLeft = 0f;
@@ -237,7 +237,7 @@ namespace GARMEVEX
         /// </summary>
         public string[] _openArgs = new string[0];
 
-        // Backing fields of the events GetBridavanEqSettings and PrefsAutoFocusWindows (GARMEVEX.5.cs).
+        // Backing fields of the events GetBridavanEqSettings and PrefsAutoFocusWindows (GARMEVEX.KeysToolbarAndPreferences.cs).
         private GetGDTEQSettings _getBridavanEqSettings;
         private PrefsAutoFocusWindowsEventHandler _prefsAutoFocusWindows;
     }
