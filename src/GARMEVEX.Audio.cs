@@ -283,7 +283,7 @@ namespace GARMEVEX
             }
 
             int peakL, peakR;
-            RMS(_streamFX, out peakL, out peakR);
+            GetPeakLevels(_streamFX, out peakL, out peakR);
             dgVU.LinearGauges["Left"].Pointers["Left"].Value = peakL;
             dgVU.LinearGauges["Right"].Pointers["Left"].Value = peakR;
 

@@ -163,7 +163,7 @@ namespace GARMEVEX
         /// Byte count of about 30 ms of the playing stream, the block the peak meter reads.
         /// </summary>
         private int _30mslength = 0;
-        private float[] _rmsData;
+        private float[] _peakData;
 
         private Un4seen.Bass.Misc.WaveForm WFFull;
         private Un4seen.Bass.Misc.WaveForm WFZoom;

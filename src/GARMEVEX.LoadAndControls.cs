@@ -75,7 +75,7 @@ namespace GARMEVEX
         /// to the 0..32767 range. The samples are interleaved stereo floats, so even indexes are
         /// left and odd indexes are right.
         /// </summary>
-        private void RMS(int channel, out int peakL, out int peakR)
+        private void GetPeakLevels(int channel, out int peakL, out int peakR)
         {
             float peakLeft = 0;
             float peakRight = 0;
@@ -83,24 +83,24 @@ namespace GARMEVEX
             // _30mslength is a byte count. Dividing it by 4 gives the number of 32-bit float
             // samples the buffer must hold.
             length = this._30mslength;
-            long num2 = ((long)length) / 4;
+            long sampleCount = ((long)length) / 4;
 
             // The buffer is only ever grown, never shrunk, so a shorter request reuses the larger
             // array.
-            if ((this._rmsData == null) || (this._rmsData.Length < num2))
+            if ((this._peakData == null) || (this._peakData.Length < sampleCount))
             {
-                this._rmsData = new float[num2]; // allocate new array
+                this._peakData = new float[sampleCount]; // allocate new array
             }
 
             // BASS returns how many bytes it actually wrote. The count is recomputed from that
             // value, so a short read or an error (-1, giving 0 samples) never scans stale data.
-            length = Bass.BASS_ChannelGetData(channel, this._rmsData, length);
-            num2 = ((long)length) / 4;
+            length = Bass.BASS_ChannelGetData(channel, this._peakData, length);
+            sampleCount = ((long)length) / 4;
 
-            for (int i = 0; i < num2; i++)
+            for (int i = 0; i < sampleCount; i++)
             {
                 // Math.Abs makes negative swings count toward the peak just as positive ones do.
-                float nextSample = Math.Abs(this._rmsData[ i]);
+                float nextSample = Math.Abs(this._peakData[ i]);
                 if (i % 2 == 0)
                 {
                     if (nextSample > peakLeft)
@@ -120,46 +120,46 @@ namespace GARMEVEX
         }
 
         /// <summary>
-        /// Same result as RMS, but BASS writes through a pinned GCHandle instead of the
+        /// Same result as GetPeakLevels, but BASS writes through a pinned GCHandle instead of the
         /// managed-array overload.
         /// </summary>
-        private void RMS_2(int channel, out int peakL, out int peakR)
+        private void GetPeakLevelsPinned(int channel, out int peakL, out int peakR)
         {
             float peakLeft = 0;
             float peakRight = 0;
             int length;
             length = this._30mslength;
             int itemSize = 4;
-            long num2 = ((long)length) / itemSize;
+            long sampleCount = ((long)length) / itemSize;
 
-            if ((this._rmsData == null) || (this._rmsData.Length < num2))
-                this._rmsData = new float[num2]; // allocate new array
+            if ((this._peakData == null) || (this._peakData.Length < sampleCount))
+                this._peakData = new float[sampleCount]; // allocate new array
             // The array must stay pinned while native code writes into it. The finally block frees
             // the handle even if the call throws.
-            GCHandle rmsDataGCHandle = GCHandle.Alloc(_rmsData, GCHandleType.Pinned);
+            GCHandle peakDataGCHandle = GCHandle.Alloc(_peakData, GCHandleType.Pinned);
             try
             {
-                length = Bass.BASS_ChannelGetData(channel, rmsDataGCHandle.AddrOfPinnedObject(), length);
+                length = Bass.BASS_ChannelGetData(channel, peakDataGCHandle.AddrOfPinnedObject(), length);
             }
             finally
             {
-                rmsDataGCHandle.Free();
+                peakDataGCHandle.Free();
             }
-            num2 = ((long)length) / 4;
+            sampleCount = ((long)length) / 4;
 
             // Raw sample values are compared here without Math.Abs, so only positive sample values
             // raise the peak.
-            for (int i = 0; i < num2; i++)
+            for (int i = 0; i < sampleCount; i++)
             {
                 if (i % 2 == 0)
                 {
-                    if (this._rmsData[i] > peakLeft)
-                        peakLeft = this._rmsData[i];
+                    if (this._peakData[i] > peakLeft)
+                        peakLeft = this._peakData[i];
                 }
                 else
                 {
-                    if (this._rmsData[i] > peakRight)
-                        peakRight = this._rmsData[i];
+                    if (this._peakData[i] > peakRight)
+                        peakRight = this._peakData[i];
                 }
             }
 
@@ -168,10 +168,10 @@ namespace GARMEVEX
         }
 
         /// <summary>
-        /// Same result as RMS, but BASS fills a separate unmanaged buffer that is then copied into
-        /// _rmsData.
+        /// Same result as GetPeakLevels, but BASS fills a separate unmanaged buffer that is then copied into
+        /// _peakData.
         /// </summary>
-        private void RMS_3(int channel, out int peakL, out int peakR)
+        private void GetPeakLevelsUnmanaged(int channel, out int peakL, out int peakR)
         {
             float peakLeft = 0;
             float peakRight = 0;
@@ -179,10 +179,10 @@ namespace GARMEVEX
 
             length = this._30mslength;
             int itemSize = 4;
-            long num2 = ((long)length) / itemSize;
+            long sampleCount = ((long)length) / itemSize;
 
-            if ((this._rmsData == null) || (this._rmsData.Length < num2))
-                this._rmsData = new float[num2]; // allocate new array
+            if ((this._peakData == null) || (this._peakData.Length < sampleCount))
+                this._peakData = new float[sampleCount]; // allocate new array
 
             IntPtr unmanagedPointer = IntPtr.Zero;
             unmanagedPointer = Marshal.AllocCoTaskMem(length);
@@ -191,21 +191,21 @@ namespace GARMEVEX
                 // The copy uses the byte count BASS actually returned, so it never reads past what
                 // was written.
                 length = Bass.BASS_ChannelGetData(channel, unmanagedPointer, length);
-                num2 = ((long)length) / itemSize;
+                sampleCount = ((long)length) / itemSize;
 
-                Marshal.Copy(unmanagedPointer, this._rmsData, 0, (int)num2);
+                Marshal.Copy(unmanagedPointer, this._peakData, 0, (int)sampleCount);
 
-                for (int i = 0; i < num2; i++)
+                for (int i = 0; i < sampleCount; i++)
                 {
                     if (i % 2 == 0)
                     {
-                        if (this._rmsData[i] > peakLeft)
-                            peakLeft = this._rmsData[i];
+                        if (this._peakData[i] > peakLeft)
+                            peakLeft = this._peakData[i];
                     }
                     else
                     {
-                        if (this._rmsData[i] > peakRight)
-                            peakRight = this._rmsData[i];
+                        if (this._peakData[i] > peakRight)
+                            peakRight = this._peakData[i];
                     }
                 }
             }
@@ -223,39 +223,39 @@ namespace GARMEVEX
         }
 
         /// <summary>
-        /// Same result as RMS, but the array is pinned with a fixed block. This requires compiling
+        /// Same result as GetPeakLevels, but the array is pinned with a fixed block. This requires compiling
         /// with unsafe code allowed.
         /// </summary>
-        private unsafe void RMS_4(int channel, out int peakL, out int peakR)
+        private unsafe void GetPeakLevelsFixed(int channel, out int peakL, out int peakR)
         {
             float peakLeft = 0;
             float peakRight = 0;
             int length;
             length = this._30mslength;
             int itemSize = 4;
-            long num2 = ((long)length) / itemSize;
+            long sampleCount = ((long)length) / itemSize;
 
-            if ((this._rmsData == null) || (this._rmsData.Length < num2))
-                this._rmsData = new float[num2]; // allocate new array
-            fixed (float* dataPinned = this._rmsData)
+            if ((this._peakData == null) || (this._peakData.Length < sampleCount))
+                this._peakData = new float[sampleCount]; // allocate new array
+            fixed (float* dataPinned = this._peakData)
             {
-                // The pointer is valid only inside the fixed block, which is why num2 and the scan
+                // The pointer is valid only inside the fixed block, which is why sampleCount and the scan
                 // come after it, using the managed array.
                 length = Bass.BASS_ChannelGetData(channel, (IntPtr)dataPinned, length);
             }
-            num2 = ((long)length) / 4;
+            sampleCount = ((long)length) / 4;
 
-            for (int i = 0; i < num2; i++)
+            for (int i = 0; i < sampleCount; i++)
             {
                 if (i % 2 == 0)
                 {
-                    if (this._rmsData[i] > peakLeft)
-                        peakLeft = this._rmsData[i];
+                    if (this._peakData[i] > peakLeft)
+                        peakLeft = this._peakData[i];
                 }
                 else
                 {
-                    if (this._rmsData[i] > peakRight)
-                        peakRight = this._rmsData[i];
+                    if (this._peakData[i] > peakRight)
+                        peakRight = this._peakData[i];
                 }
             }
 
