@@ -436,16 +436,16 @@ namespace GARMEVEX
                 Un4seen.Bass.Bass.BASS_FXGetParameters(_eqRight, _eqr);
                 if (Math.Abs(_eql.fGain - GDTEQ2window._eqL[i]) > 0.1) //only update if there is a diff
                 {
-                    this.UpdateEqBand2(i, (float)(GDTEQ2window._eqL[i]), "left");
+                    this.UpdateEqBandAndCurrentEq(i, (float)(GDTEQ2window._eqL[i]), "left");
                 }
                 if (Math.Abs(_eqr.fGain - GDTEQ2window._eqR[i]) > 0.1) //only update if there is a diff
                 {
-                    this.UpdateEqBand2(i, (float)(GDTEQ2window._eqR[i]), "right");
+                    this.UpdateEqBandAndCurrentEq(i, (float)(GDTEQ2window._eqR[i]), "right");
                 }
             }
         }
 
-        private void UpdateEqBand2(int band, float gain, string channel)
+        private void UpdateEqBandAndCurrentEq(int band, float gain, string channel)
         {
             // changes a value in the bass stream
             if (channel == "left") {
