@@ -134,7 +134,7 @@ namespace GARMEVEX
                 bridavanTipsXML.DocumentElement.Attributes["TipNo"].InnerText = _tipToShow.ToString();
                 // Stored inverted, as lowercase text: ticking "Don't show me this again" writes
                 // "false".
-                bridavanTipsXML.DocumentElement.Attributes["Show"].InnerText = Convert.ToString((!chkShow.Checked).ToString()).ToLower();
+                bridavanTipsXML.DocumentElement.Attributes["Show"].InnerText = (!chkShow.Checked).ToString().ToLower();
 
                 bridavanTipsXML.Save(_pathToTipsFile);
             }
@@ -156,7 +156,7 @@ namespace GARMEVEX
             // another way.
             try
             {
-                bridavanTipsXML.DocumentElement.Attributes["Show"].InnerText = Convert.ToString((!chkShow.Checked).ToString()).ToLower();
+                bridavanTipsXML.DocumentElement.Attributes["Show"].InnerText = (!chkShow.Checked).ToString().ToLower();
                 bridavanTipsXML.Save(_pathToTipsFile);
             }
             catch

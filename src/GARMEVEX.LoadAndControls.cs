@@ -83,7 +83,7 @@ namespace GARMEVEX
             // _30mslength is a byte count. Dividing it by 4 gives the number of 32-bit float
             // samples the buffer must hold.
             length = this._30mslength;
-            long sampleCount = ((long)length) / 4;
+            long sampleCount = length / 4;
 
             // The buffer is only ever grown, never shrunk, so a shorter request reuses the larger
             // array.
@@ -95,7 +95,7 @@ namespace GARMEVEX
             // BASS returns how many bytes it actually wrote. The count is recomputed from that
             // value, so a short read or an error (-1, giving 0 samples) never scans stale data.
             length = Bass.BASS_ChannelGetData(channel, this._peakData, length);
-            sampleCount = ((long)length) / 4;
+            sampleCount = length / 4;
 
             for (int i = 0; i < sampleCount; i++)
             {
@@ -130,7 +130,7 @@ namespace GARMEVEX
             int length;
             length = this._30mslength;
             int itemSize = 4;
-            long sampleCount = ((long)length) / itemSize;
+            long sampleCount = length / itemSize;
 
             if ((this._peakData == null) || (this._peakData.Length < sampleCount))
                 this._peakData = new float[sampleCount]; // allocate new array
@@ -145,7 +145,7 @@ namespace GARMEVEX
             {
                 peakDataGCHandle.Free();
             }
-            sampleCount = ((long)length) / 4;
+            sampleCount = length / 4;
 
             // Raw sample values are compared here without Math.Abs, so only positive sample values
             // raise the peak.
@@ -179,7 +179,7 @@ namespace GARMEVEX
 
             length = this._30mslength;
             int itemSize = 4;
-            long sampleCount = ((long)length) / itemSize;
+            long sampleCount = length / itemSize;
 
             if ((this._peakData == null) || (this._peakData.Length < sampleCount))
                 this._peakData = new float[sampleCount]; // allocate new array
@@ -191,7 +191,7 @@ namespace GARMEVEX
                 // The copy uses the byte count BASS actually returned, so it never reads past what
                 // was written.
                 length = Bass.BASS_ChannelGetData(channel, unmanagedPointer, length);
-                sampleCount = ((long)length) / itemSize;
+                sampleCount = length / itemSize;
 
                 Marshal.Copy(unmanagedPointer, this._peakData, 0, (int)sampleCount);
 
@@ -233,7 +233,7 @@ namespace GARMEVEX
             int length;
             length = this._30mslength;
             int itemSize = 4;
-            long sampleCount = ((long)length) / itemSize;
+            long sampleCount = length / itemSize;
 
             if ((this._peakData == null) || (this._peakData.Length < sampleCount))
                 this._peakData = new float[sampleCount]; // allocate new array
@@ -243,7 +243,7 @@ namespace GARMEVEX
                 // come after it, using the managed array.
                 length = Bass.BASS_ChannelGetData(channel, (IntPtr)dataPinned, length);
             }
-            sampleCount = ((long)length) / 4;
+            sampleCount = length / 4;
 
             for (int i = 0; i < sampleCount; i++)
             {

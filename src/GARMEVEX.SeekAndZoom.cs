@@ -51,7 +51,7 @@ namespace GARMEVEX
             if (_streamFX == 0) return;
             if (_zoomStartBytes > 0)
             {
-                Bass.BASS_ChannelSetPosition(_streamFX, (long)position);
+                Bass.BASS_ChannelSetPosition(_streamFX, position);
             }
             else
             {
@@ -70,7 +70,7 @@ namespace GARMEVEX
                 long _fromTicks = DateTime.Now.Ticks;
                 int _delayedStream = _streamFX;
                 Pause();
-                Bass.BASS_ChannelSetPosition(_streamFX, (long)StartPosition);
+                Bass.BASS_ChannelSetPosition(_streamFX, StartPosition);
                 _currentlyDelayingLoopToStart = true;
                 // Sleeps in 50 ms steps and pumps messages so the window stays responsive while
                 // the loop waits to restart.
@@ -91,7 +91,7 @@ namespace GARMEVEX
             }
             else
             {
-                Bass.BASS_ChannelSetPosition(_streamFX, (long)StartPosition);
+                Bass.BASS_ChannelSetPosition(_streamFX, StartPosition);
             }            
         }
 
