@@ -137,8 +137,8 @@ namespace GARMEVEX
             // Playback is stopped before the encode starts; this throws if no handler is
             // subscribed to StopMusicBeforeEncoding.
             StopMusicBeforeEncoding(false);
-            // Controls stay disabled until EncodingProgress receives 100 or more, so a worker that
-            // never reports completion leaves the dialog locked.
+            // Controls stay disabled until EncodingProgress receives 100 or more (or -1 for a
+            // failure), so a worker that never reports completion leaves the dialog locked.
             EnableStuff(false);
 
             EncodingDelegate del = new EncodingDelegate(EncodingProgress);
@@ -171,11 +171,20 @@ namespace GARMEVEX
         /// <summary>
         /// Any value of 100 or more is treated as completion: the bar is pinned to 100, the title
         /// changes and the controls are re-enabled. Values above 99 are never written to the bar
-        /// directly.
+        /// directly. -1 tells that the input could not be read or the output not written.
         /// </summary>
         private void EncodingProgress(int progress)
         {
-            if (progress <= 99)
+            if (progress < 0)
+            {
+                EnableStuff(true);
+                Text = "Speed & Pitch Encoder Failed!";
+                MessageBox.Show("The input audio file could not be read, or the output audio file could not be written."
+                    , "Encoding failed."
+                    , MessageBoxButtons.OK
+                    , MessageBoxIcon.Error);
+            }
+            else if (progress <= 99)
             {
                 pgbProgress.Value = progress;
             }

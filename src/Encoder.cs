@@ -51,7 +51,7 @@ namespace GARMEVEX
 
         /// <summary>
         /// Thread entry point: obj must be an object[] of the calling Form, a delegate taking one
-        /// int percent, and the EncoderParameters, in that order.
+        /// int percent (-1 when nothing could be encoded), and the EncoderParameters, in that order.
         /// </summary>
         public void RunEncoder(object obj)
         {
@@ -119,8 +119,9 @@ namespace GARMEVEX
             }
             BassWma.BASS_WMA_EncodeClose(_encHandle);
             Bass.BASS_StreamFree(_encFX);
-            // Sends a final 100 because the estimated percentage may stop short of it.
-            _sender.BeginInvoke(_senderDelegate, new object[] { 100 });
+            // Sends a final 100 because the estimated percentage may stop short of it, or -1 when
+            // the source could not be opened and nothing was encoded.
+            _sender.BeginInvoke(_senderDelegate, new object[] { _encFX == 0 ? -1 : 100 });
             // Reset so the next encode on this instance starts its progress count from zero.
             DoEventsCounter = 0;
         }
@@ -163,9 +164,10 @@ namespace GARMEVEX
                 }
             }
 
-            // Stop finalises the output file and must follow draining the channel.
-            flac.Stop();
-            _sender.BeginInvoke(_senderDelegate, new object[] { 100 });
+            // Stop finalises the output file and must follow draining the channel; it fails when
+            // the encoder could not write the file.
+            bool written = flac.Stop();
+            _sender.BeginInvoke(_senderDelegate, new object[] { _encFX != 0 && written ? 100 : -1 });
             DoEventsCounter = 0;
         }
         
@@ -203,8 +205,8 @@ namespace GARMEVEX
                 }
             }
 
-            lame.Stop();
-            _sender.BeginInvoke(_senderDelegate, new object[] { 100 });
+            bool written = lame.Stop();
+            _sender.BeginInvoke(_senderDelegate, new object[] { _encFX != 0 && written ? 100 : -1 });
             DoEventsCounter = 0;
         }
 
